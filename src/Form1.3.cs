@@ -24,10 +24,10 @@ namespace AutoInsurancePremium
         {
             if (((RadioButton)sender).Checked)
             {
-                string xzlxName = ((RadioButton)sender).Name.Replace("rdb_", "");
+                string xzlxName = (sender == nonCommercialUseRadio ? "fyycl" : "yycl");
 
-                // The radio button name without "rdb_" is used as the vehicle use code. Quotes are
-                // doubled because the code is put straight into the SQL text.
+                // The clicked radio button gives the vehicle use code. Quotes are doubled because
+                // the code is put straight into the SQL text.
                 dbfun.dd_bind_ondiction(" select mc,dm from c_zd_common where class2='" + xzlxName.Replace("'", "''") + "' and class1='clssxz'", "mc", "dm", vehicleClassBox);
                 if (vehicleClassBox.Items.Count > 0)
                 {
@@ -189,7 +189,7 @@ namespace AutoInsurancePremium
             //车辆风险评估调查系数
             DataTable dttt = null;
             bool sss = true;
-            dbfun.DbOperation(" Select * From c_fxxs_dcxz ", out dttt, out sss, 1);
+            dbfun.DbOperation(" Select * From c_fxxz_dcxz ", out dttt, out sss, 1);
             if (sss && dttt != null && dttt.Rows.Count > 0)
             {
                 // Only the first row of this table is used. It holds the default rating factors,
@@ -374,9 +374,9 @@ namespace AutoInsurancePremium
 
             foreach (Control xianzhongpn in groupBox1.Controls)
             {
-                // A checkbox name minus its 4-character prefix, with "pn_" in front, names the
-                // panel it shows or hides. Only the first matching panel is handled.
-                if (xianzhongpn.Name == ("pn_" + checkboxname.Remove(0, 4)))
+                // The checkbox name with "Check" replaced by "Panel" names the panel it shows or
+                // hides. Only the first matching panel is handled.
+                if (xianzhongpn.Name == checkboxname.Replace("Check", "Panel"))
                 {
                     xianzhongpn.Visible = ((CheckBox)sender).Checked;
                     return;
@@ -393,7 +393,7 @@ namespace AutoInsurancePremium
             {
                 // Unlike chk_xz_CheckedChanged, this does not stop at the first match, so every
                 // panel with the matching name is toggled.
-                if (xianzhongpn.Name == ("pn_" + checkboxname.Remove(0, 4)))
+                if (xianzhongpn.Name == checkboxname.Replace("Check", "Panel"))
                 {
                     xianzhongpn.Visible = ((CheckBox)sender).Checked;
                 }

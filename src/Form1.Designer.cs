@@ -1395,7 +1395,7 @@ namespace AutoInsurancePremium
 			this.bodyScratchPanel.Controls.Add(this.bodyScratchNumeric);
 			this.bodyScratchPanel.Controls.Add(this.label10);
 			this.bodyScratchPanel.Location = new System.Drawing.Point(164, 304);
-			this.bodyScratchPanel.Name = "bodyScratchPanel";
+			this.bodyScratchPanel.Name = "EquipmentLossPanel";
 			this.bodyScratchPanel.Size = new System.Drawing.Size(344, 24);
 			this.bodyScratchPanel.TabIndex = 14;
 			this.bodyScratchPanel.Visible = false;
@@ -1428,6 +1428,7 @@ namespace AutoInsurancePremium
 			this.EquipmentLossAmountBox.Name = "EquipmentLossAmountBox";
 			this.EquipmentLossAmountBox.Size = new System.Drawing.Size(49, 21);
 			this.EquipmentLossAmountBox.TabIndex = 15;
+			this.EquipmentLossAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// bodyScratchNumeric
 			// 
@@ -1545,7 +1546,7 @@ namespace AutoInsurancePremium
 			this.theftPanel.Controls.Add(this.theftCoefficientBox);
 			this.theftPanel.Controls.Add(this.label17);
 			this.theftPanel.Location = new System.Drawing.Point(160, 32);
-			this.theftPanel.Name = "theftPanel";
+			this.theftPanel.Name = "VehicleDamagePanel";
 			this.theftPanel.Size = new System.Drawing.Size(356, 28);
 			this.theftPanel.TabIndex = 9;
 			this.theftPanel.Visible = false;
@@ -1610,7 +1611,7 @@ namespace AutoInsurancePremium
 			this.glassPanel.Controls.Add(this.glassNumeric);
 			this.glassPanel.Controls.Add(this.label18);
 			this.glassPanel.Location = new System.Drawing.Point(152, 88);
-			this.glassPanel.Name = "glassPanel";
+			this.glassPanel.Name = "TheftPanel";
 			this.glassPanel.Size = new System.Drawing.Size(364, 24);
 			this.glassPanel.TabIndex = 10;
 			this.glassPanel.Visible = false;
@@ -1680,7 +1681,7 @@ namespace AutoInsurancePremium
 			this.driverPassengerSeatPanel.Controls.Add(this.DriverSeatCheck);
 			this.driverPassengerSeatPanel.Controls.Add(this.PassengerSeatOptionCheck);
 			this.driverPassengerSeatPanel.Location = new System.Drawing.Point(132, 112);
-			this.driverPassengerSeatPanel.Name = "driverPassengerSeatPanel";
+			this.driverPassengerSeatPanel.Name = "PassengerSeatPanel";
 			this.driverPassengerSeatPanel.Size = new System.Drawing.Size(384, 48);
 			this.driverPassengerSeatPanel.TabIndex = 10;
 			this.driverPassengerSeatPanel.Visible = false;
@@ -1714,6 +1715,7 @@ namespace AutoInsurancePremium
 			this.DriverSeatAmountBox.Size = new System.Drawing.Size(28, 21);
 			this.DriverSeatAmountBox.TabIndex = 15;
 			this.DriverSeatAmountBox.Text = "1";
+			this.DriverSeatAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// udp_csry_sj
 			// 
@@ -1744,6 +1746,7 @@ namespace AutoInsurancePremium
 			this.PassengerSeatAmountBox.Size = new System.Drawing.Size(28, 21);
 			this.PassengerSeatAmountBox.TabIndex = 15;
 			this.PassengerSeatAmountBox.Text = "1";
+			this.PassengerSeatAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// label29
 			// 
@@ -1809,7 +1812,7 @@ namespace AutoInsurancePremium
 			this.waterDamagePanel.Controls.Add(this.label25);
 			this.waterDamagePanel.Controls.Add(this.waterDamageCategoryBox);
 			this.waterDamagePanel.Location = new System.Drawing.Point(156, 160);
-			this.waterDamagePanel.Name = "waterDamagePanel";
+			this.waterDamagePanel.Name = "GlassBreakagePanel";
 			this.waterDamagePanel.Size = new System.Drawing.Size(360, 24);
 			this.waterDamagePanel.TabIndex = 10;
 			this.waterDamagePanel.Visible = false;
@@ -1874,7 +1877,7 @@ namespace AutoInsurancePremium
 			this.spontaneousCombustionPanel.Controls.Add(this.label40);
 			this.spontaneousCombustionPanel.Controls.Add(this.spontaneousCombustionCoefficientBox);
 			this.spontaneousCombustionPanel.Location = new System.Drawing.Point(164, 184);
-			this.spontaneousCombustionPanel.Name = "spontaneousCombustionPanel";
+			this.spontaneousCombustionPanel.Name = "SelfIgnitionPanel";
 			this.spontaneousCombustionPanel.Size = new System.Drawing.Size(352, 24);
 			this.spontaneousCombustionPanel.TabIndex = 10;
 			this.spontaneousCombustionPanel.Visible = false;
@@ -2317,7 +2320,7 @@ namespace AutoInsurancePremium
 			this.passengerLiabilityPanel.Controls.Add(this.CargoAmountBox);
 			this.passengerLiabilityPanel.Controls.Add(this.passengerLiabilityNumeric);
 			this.passengerLiabilityPanel.Location = new System.Drawing.Point(164, 328);
-			this.passengerLiabilityPanel.Name = "passengerLiabilityPanel";
+			this.passengerLiabilityPanel.Name = "CargoLiabilityPanel";
 			this.passengerLiabilityPanel.Size = new System.Drawing.Size(340, 24);
 			this.passengerLiabilityPanel.TabIndex = 10;
 			this.passengerLiabilityPanel.Visible = false;
@@ -2351,6 +2354,7 @@ namespace AutoInsurancePremium
 			this.CargoAmountBox.Size = new System.Drawing.Size(56, 21);
 			this.CargoAmountBox.TabIndex = 15;
 			this.CargoAmountBox.Text = "10000";
+			this.CargoAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// passengerLiabilityNumeric
 			// 
@@ -2379,7 +2383,7 @@ namespace AutoInsurancePremium
 			this.specialCargoPanel.Controls.Add(this.CarriedItemsAmountBox);
 			this.specialCargoPanel.Controls.Add(this.specialCargoNumeric);
 			this.specialCargoPanel.Location = new System.Drawing.Point(164, 352);
-			this.specialCargoPanel.Name = "specialCargoPanel";
+			this.specialCargoPanel.Name = "CarriedItemsPanel";
 			this.specialCargoPanel.Size = new System.Drawing.Size(340, 24);
 			this.specialCargoPanel.TabIndex = 10;
 			this.specialCargoPanel.Visible = false;
@@ -2413,6 +2417,7 @@ namespace AutoInsurancePremium
 			this.CarriedItemsAmountBox.Size = new System.Drawing.Size(56, 21);
 			this.CarriedItemsAmountBox.TabIndex = 15;
 			this.CarriedItemsAmountBox.Text = "10000";
+			this.CarriedItemsAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// specialCargoNumeric
 			// 
@@ -2431,7 +2436,7 @@ namespace AutoInsurancePremium
 			this.scratchWithoutTraceCoverPanel.Controls.Add(this.scratchWithoutTraceStandardBox);
 			this.scratchWithoutTraceCoverPanel.Controls.Add(this.scratchWithoutTraceActualBox);
 			this.scratchWithoutTraceCoverPanel.Location = new System.Drawing.Point(164, 376);
-			this.scratchWithoutTraceCoverPanel.Name = "scratchWithoutTraceCoverPanel";
+			this.scratchWithoutTraceCoverPanel.Name = "scratchWithoutTracePanel";
 			this.scratchWithoutTraceCoverPanel.Size = new System.Drawing.Size(348, 24);
 			this.scratchWithoutTraceCoverPanel.TabIndex = 10;
 			this.scratchWithoutTraceCoverPanel.Visible = false;
@@ -3356,7 +3361,7 @@ namespace AutoInsurancePremium
 			this.rescueExpenseTowingPanel.Controls.Add(this.RepairDaysBox);
 			this.rescueExpenseTowingPanel.Controls.Add(this.label37);
 			this.rescueExpenseTowingPanel.Location = new System.Drawing.Point(168, 328);
-			this.rescueExpenseTowingPanel.Name = "rescueExpenseTowingPanel";
+			this.rescueExpenseTowingPanel.Name = "RepairPeriodExpensePanel";
 			this.rescueExpenseTowingPanel.Size = new System.Drawing.Size(340, 24);
 			this.rescueExpenseTowingPanel.TabIndex = 11;
 			this.rescueExpenseTowingPanel.Visible = false;
@@ -3398,6 +3403,7 @@ namespace AutoInsurancePremium
 			this.tb_daymoney_xlqjfybctytk.Name = "tb_daymoney_xlqjfybctytk";
 			this.tb_daymoney_xlqjfybctytk.Size = new System.Drawing.Size(24, 21);
 			this.tb_daymoney_xlqjfybctytk.TabIndex = 15;
+			this.tb_daymoney_xlqjfybctytk.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// rescueExpenseTowingNumeric
 			// 
@@ -3419,6 +3425,7 @@ namespace AutoInsurancePremium
 			this.RepairDaysBox.Name = "RepairDaysBox";
 			this.RepairDaysBox.Size = new System.Drawing.Size(24, 21);
 			this.RepairDaysBox.TabIndex = 15;
+			this.RepairDaysBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// label37
 			// 
@@ -3647,7 +3654,7 @@ namespace AutoInsurancePremium
 			this.safetyDeviceTowingPanel.Controls.Add(this.SeatBeltAmountBox);
 			this.safetyDeviceTowingPanel.Controls.Add(this.safetyDeviceTowingNumeric);
 			this.safetyDeviceTowingPanel.Location = new System.Drawing.Point(168, 232);
-			this.safetyDeviceTowingPanel.Name = "safetyDeviceTowingPanel";
+			this.safetyDeviceTowingPanel.Name = "SeatBeltClausePanel";
 			this.safetyDeviceTowingPanel.Size = new System.Drawing.Size(340, 24);
 			this.safetyDeviceTowingPanel.TabIndex = 10;
 			this.safetyDeviceTowingPanel.Visible = false;
@@ -3681,6 +3688,7 @@ namespace AutoInsurancePremium
 			this.SeatBeltAmountBox.Size = new System.Drawing.Size(56, 21);
 			this.SeatBeltAmountBox.TabIndex = 15;
 			this.SeatBeltAmountBox.Text = "100000";
+			this.SeatBeltAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
 			// safetyDeviceTowingNumeric
 			// 
@@ -3908,5 +3916,322 @@ namespace AutoInsurancePremium
 
 		}
 		#endregion
+
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.Button bt_comput;
+		private System.Windows.Forms.Panel pn_all;
+		private System.Windows.Forms.TextBox tb_all_bzbf;
+		private System.Windows.Forms.TextBox tb_all_sjbf;
+		private System.Windows.Forms.Label label27;
+		private System.Windows.Forms.Button bt_savetofile;
+		private System.Windows.Forms.MainMenu mainMenu1;
+		private System.Windows.Forms.MenuItem menuItem1;
+		private System.Windows.Forms.MenuItem menuItem3;
+		private System.Windows.Forms.MenuItem menu_flwh;
+		private System.Windows.Forms.MenuItem menu_databak;
+		private System.Windows.Forms.MenuItem menu_datarecall;
+		private System.Windows.Forms.MenuItem menuItem4;
+		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem menuItem5;
+		private System.Windows.Forms.MenuItem menuItem6;
+		private System.Windows.Forms.MenuItem menuItem7;
+		private System.Windows.Forms.StatusBar statusBar1;
+		private System.Windows.Forms.StatusBarPanel st_pn_welcome;
+		private System.Windows.Forms.StatusBarPanel st_pn_version;
+		private System.Windows.Forms.GroupBox gb_base;
+		private System.Windows.Forms.ComboBox vehicleClassBox;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.ComboBox seatUnitBox;
+		private System.Windows.Forms.Label label30;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.TextBox SeatCountBox;
+		private System.Windows.Forms.DateTimePicker dtp_初次登记;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.Label label8;
+		private System.Windows.Forms.Panel vehicleUsePanel;
+		private System.Windows.Forms.RadioButton commercialUseRadio;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.RadioButton nonCommercialUseRadio;
+		private System.Windows.Forms.DateTimePicker dtp_起保日期;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.TextBox NewVehiclePriceBox;
+		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label label45;
+		private System.Windows.Forms.ComboBox adjustmentFactorBox;
+		private System.Windows.Forms.Label label9;
+		private System.Windows.Forms.TextBox actualValueBox;
+		private System.Windows.Forms.Label label11;
+		private System.Windows.Forms.NumericUpDown udp_zjxs;
+		private System.Windows.Forms.TextBox tb_months;
+		private System.Windows.Forms.Label label39;
+		private System.Windows.Forms.ComboBox cmb_无赔款折扣;
+		private System.Windows.Forms.NumericUpDown udp_无赔款折扣;
+		private System.Windows.Forms.Panel pn_是否指定驾驶人;
+		private System.Windows.Forms.ComboBox cmb_驾驶人性别;
+		private System.Windows.Forms.Label label51;
+		private System.Windows.Forms.Label label52;
+		private System.Windows.Forms.ComboBox cmb_驾驶人驾龄;
+		private System.Windows.Forms.Label label53;
+		private System.Windows.Forms.ComboBox cmb_驾驶人年龄;
+		private System.Windows.Forms.TextBox tb_fl_驾驶人驾龄;
+		private System.Windows.Forms.TextBox tb_fl_驾驶人年龄;
+		private System.Windows.Forms.TextBox tb_fl_驾驶人性别;
+		private System.Windows.Forms.GroupBox discountGroupBox;
+		private System.Windows.Forms.TextBox tb_fl_是否指定驾驶人;
+		private System.Windows.Forms.Label label19;
+		private System.Windows.Forms.Label label20;
+		private System.Windows.Forms.Label label23;
+		private System.Windows.Forms.CheckBox chk_无赔款折扣;
+		private System.Windows.Forms.CheckBox chk_交通违法;
+		private System.Windows.Forms.ComboBox cmb_交通违法;
+		private System.Windows.Forms.TextBox tb_fl_交通违法;
+		private System.Windows.Forms.CheckBox chk_平均年行驶里程;
+		private System.Windows.Forms.ComboBox cmb_平均年行驶里程;
+		private System.Windows.Forms.TextBox tb_fl_平均年行驶里程;
+		private System.Windows.Forms.CheckBox chk_客户忠诚度;
+		private System.Windows.Forms.ComboBox cmb_客户忠诚度;
+		private System.Windows.Forms.TextBox tb_fl_客户忠诚度;
+		private System.Windows.Forms.TextBox tb_fl_多险种投保优惠;
+		private System.Windows.Forms.ComboBox cmb_多险种投保优惠;
+		private System.Windows.Forms.CheckBox chk_多险种投保优惠;
+		private System.Windows.Forms.CheckBox chk_是否指定驾驶人;
+		private System.Windows.Forms.TextBox tb_fl_承保数量;
+		private System.Windows.Forms.ComboBox cmb_承保数量;
+		private System.Windows.Forms.CheckBox chk_承保数量;
+		private System.Windows.Forms.TextBox tb_fl_行驶区域;
+		private System.Windows.Forms.CheckBox chk_行驶区域;
+		private System.Windows.Forms.ComboBox cmb_行驶区域;
+		private System.Windows.Forms.CheckBox chk_老旧新特车型系数;
+		private System.Windows.Forms.TextBox tb_fl_老旧新特车型系数;
+		private System.Windows.Forms.TextBox tb_fl_车队赔付率调整系数;
+		private System.Windows.Forms.CheckBox chk_车队赔付率;
+		private System.Windows.Forms.TextBox tb_fl_车队管理水平调整系数;
+		private System.Windows.Forms.CheckBox chk_车队管理水平;
+		private System.Windows.Forms.TabControl tabControl1;
+		private System.Windows.Forms.TabPage tabPage1;
+		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.Panel bodyScratchPanel;
+		private System.Windows.Forms.TextBox bodyScratchStandardBox;
+		private System.Windows.Forms.TextBox bodyScratchActualBox;
+		private System.Windows.Forms.TextBox EquipmentLossAmountBox;
+		private System.Windows.Forms.NumericUpDown bodyScratchNumeric;
+		private System.Windows.Forms.Label label10;
+		private System.Windows.Forms.Panel thirdPartyLiabilityPanel;
+		private System.Windows.Forms.TextBox thirdPartyLiabilityStandardBox;
+		private System.Windows.Forms.TextBox thirdPartyLiabilityActualBox;
+		private System.Windows.Forms.ComboBox thirdPartyLiabilityCoefficientBox;
+		private System.Windows.Forms.NumericUpDown thirdPartyLiabilityNumeric;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Panel theftPanel;
+		private System.Windows.Forms.TextBox theftStandardBox;
+		private System.Windows.Forms.TextBox theftActualBox;
+		private System.Windows.Forms.NumericUpDown theftNumeric;
+		private System.Windows.Forms.TextBox theftCoefficientBox;
+		private System.Windows.Forms.Label label17;
+		private System.Windows.Forms.Panel glassPanel;
+		private System.Windows.Forms.TextBox glassStandardBox;
+		private System.Windows.Forms.TextBox glassActualBox;
+		private System.Windows.Forms.TextBox glassCoefficientBox;
+		private System.Windows.Forms.NumericUpDown glassNumeric;
+		private System.Windows.Forms.Label label18;
+		private System.Windows.Forms.Panel driverPassengerSeatPanel;
+		private System.Windows.Forms.TextBox driverPassengerSeatStandardBox;
+		private System.Windows.Forms.TextBox driverPassengerSeatActualBox;
+		private System.Windows.Forms.TextBox DriverSeatAmountBox;
+		private System.Windows.Forms.NumericUpDown udp_csry_sj;
+		private System.Windows.Forms.Label label24;
+		private System.Windows.Forms.TextBox PassengerSeatAmountBox;
+		private System.Windows.Forms.Label label29;
+		private System.Windows.Forms.NumericUpDown udp_csry_ck;
+		private System.Windows.Forms.TextBox passengerSeatStandardBox;
+		private System.Windows.Forms.TextBox passengerSeatActualBox;
+		private System.Windows.Forms.CheckBox DriverSeatCheck;
+		private System.Windows.Forms.CheckBox PassengerSeatOptionCheck;
+		private System.Windows.Forms.Panel waterDamagePanel;
+		private System.Windows.Forms.NumericUpDown udp_blddpsx;
+		private System.Windows.Forms.TextBox waterDamageStandardBox;
+		private System.Windows.Forms.TextBox waterDamageActualBox;
+		private System.Windows.Forms.Label label25;
+		private System.Windows.Forms.ComboBox waterDamageCategoryBox;
+		private System.Windows.Forms.Panel spontaneousCombustionPanel;
+		private System.Windows.Forms.NumericUpDown spontaneousCombustionNumeric;
+		private System.Windows.Forms.TextBox spontaneousCombustionStandardBox;
+		private System.Windows.Forms.TextBox spontaneousCombustionActualBox;
+		private System.Windows.Forms.Label label40;
+		private System.Windows.Forms.TextBox spontaneousCombustionCoefficientBox;
+		private System.Windows.Forms.Panel panel19;
+		private System.Windows.Forms.Label label13;
+		private System.Windows.Forms.Label label14;
+		private System.Windows.Forms.Label label12;
+		private System.Windows.Forms.Label label16;
+		private System.Windows.Forms.Label label15;
+		private System.Windows.Forms.CheckBox VehicleDamageCheck;
+		private System.Windows.Forms.CheckBox thirdPartyLiabilityCheck;
+		private System.Windows.Forms.CheckBox TheftCheck;
+		private System.Windows.Forms.CheckBox PassengerSeatCheck;
+		private System.Windows.Forms.CheckBox GlassBreakageCheck;
+		private System.Windows.Forms.CheckBox SelfIgnitionCheck;
+		private System.Windows.Forms.CheckBox EquipmentLossCheck;
+		private System.Windows.Forms.Panel sensitiveLossPanel;
+		private System.Windows.Forms.NumericUpDown udp_ssssx;
+		private System.Windows.Forms.TextBox sensitiveLossStandardBox;
+		private System.Windows.Forms.TextBox sensitiveLossActualBox;
+		private System.Windows.Forms.CheckBox sensitiveLossCheck;
+		private System.Windows.Forms.Panel vehicleDamageAddOnPanel;
+		private System.Windows.Forms.NumericUpDown vehicleDamageAddOnNumeric;
+		private System.Windows.Forms.TextBox vehicleDamageAddOnStandardBox;
+		private System.Windows.Forms.TextBox vehicleDamageAddOnActualBox;
+		private System.Windows.Forms.ComboBox vehicleDamageAddOnCoefficientBox;
+		private System.Windows.Forms.CheckBox vehicleDamageAddOnCheck;
+		private System.Windows.Forms.CheckBox nonMotorLiabilityCheck;
+		private System.Windows.Forms.Panel nonMotorLiabilityPanel;
+		private System.Windows.Forms.NumericUpDown nonMotorLiabilityNumeric;
+		private System.Windows.Forms.TextBox nonMotorLiabilityStandardBox;
+		private System.Windows.Forms.TextBox nonMotorLiabilityActualBox;
+		private System.Windows.Forms.ComboBox nonMotorLiabilityCoefficientBox;
+		private System.Windows.Forms.CheckBox driverLiabilityCheck;
+		private System.Windows.Forms.Panel driverLiabilityPanel;
+		private System.Windows.Forms.NumericUpDown driverLiabilityNumeric;
+		private System.Windows.Forms.TextBox driverLiabilityStandardBox;
+		private System.Windows.Forms.TextBox driverLiabilityActualBox;
+		private System.Windows.Forms.ComboBox driverLiabilityCoefficientBox;
+		private System.Windows.Forms.CheckBox CargoLiabilityCheck;
+		private System.Windows.Forms.Panel passengerLiabilityPanel;
+		private System.Windows.Forms.TextBox passengerLiabilityStandardBox;
+		private System.Windows.Forms.TextBox passengerLiabilityActualBox;
+		private System.Windows.Forms.TextBox CargoAmountBox;
+		private System.Windows.Forms.NumericUpDown passengerLiabilityNumeric;
+		private System.Windows.Forms.CheckBox CarriedItemsCheck;
+		private System.Windows.Forms.Panel specialCargoPanel;
+		private System.Windows.Forms.TextBox specialCargoStandardBox;
+		private System.Windows.Forms.TextBox specialCargoActualBox;
+		private System.Windows.Forms.TextBox CarriedItemsAmountBox;
+		private System.Windows.Forms.NumericUpDown specialCargoNumeric;
+		private System.Windows.Forms.Panel scratchWithoutTraceCoverPanel;
+		private System.Windows.Forms.NumericUpDown udp_clddshx;
+		private System.Windows.Forms.TextBox scratchWithoutTraceStandardBox;
+		private System.Windows.Forms.TextBox scratchWithoutTraceActualBox;
+		private System.Windows.Forms.CheckBox scratchWithoutTraceCheck;
+		private System.Windows.Forms.CheckBox specialVehicleEquipmentCheck;
+		private System.Windows.Forms.Panel specialVehicleEquipmentPanel;
+		private System.Windows.Forms.NumericUpDown specialVehicleEquipmentNumeric;
+		private System.Windows.Forms.TextBox specialVehicleEquipmentStandardBox;
+		private System.Windows.Forms.TextBox specialVehicleEquipmentActualBox;
+		private System.Windows.Forms.CheckBox specialVehicleBodyCheck;
+		private System.Windows.Forms.Panel specialVehicleBodyPanel;
+		private System.Windows.Forms.NumericUpDown specialVehicleBodyNumeric;
+		private System.Windows.Forms.TextBox specialVehicleBodyStandardBox;
+		private System.Windows.Forms.TextBox specialVehicleBodyActualBox;
+		private System.Windows.Forms.Panel windowGlassLiabilityPanel;
+		private System.Windows.Forms.NumericUpDown windowGlassLiabilityNumeric;
+		private System.Windows.Forms.TextBox windowGlassLiabilityStandardBox;
+		private System.Windows.Forms.TextBox windowGlassLiabilityActualBox;
+		private System.Windows.Forms.CheckBox windowGlassLiabilityCheck;
+		private System.Windows.Forms.CheckBox roadsideLiabilityCheck;
+		private System.Windows.Forms.Panel roadsideLiabilityPanel;
+		private System.Windows.Forms.TextBox roadsideLiabilityStandardBox;
+		private System.Windows.Forms.TextBox roadsideLiabilityActualBox;
+		private System.Windows.Forms.ComboBox roadsideLiabilityCoefficientBox;
+		private System.Windows.Forms.Label label31;
+		private System.Windows.Forms.CheckBox compulsoryCheck;
+		private System.Windows.Forms.Panel compulsoryPanel;
+		private System.Windows.Forms.NumericUpDown compulsoryNumeric;
+		private System.Windows.Forms.TextBox compulsoryStandardBox;
+		private System.Windows.Forms.TextBox compulsoryActualBox;
+		private System.Windows.Forms.TabPage tabPage2;
+		private System.Windows.Forms.GroupBox groupBox2;
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.Label label26;
+		private System.Windows.Forms.Label label32;
+		private System.Windows.Forms.Label label33;
+		private System.Windows.Forms.Label label34;
+		private System.Windows.Forms.Label label35;
+		private System.Windows.Forms.CheckBox theftExemptionCheck;
+		private System.Windows.Forms.CheckBox waterExemptionCheck;
+		private System.Windows.Forms.Panel passengerExemptionPanel;
+		private System.Windows.Forms.NumericUpDown passengerExemptionNumeric;
+		private System.Windows.Forms.TextBox passengerExemptionStandardBox;
+		private System.Windows.Forms.TextBox passengerExemptionActualBox;
+		private System.Windows.Forms.CheckBox passengerExemptionCheck;
+		private System.Windows.Forms.CheckBox windshieldExemptionCheck;
+		private System.Windows.Forms.Panel windshieldExemptionPanel;
+		private System.Windows.Forms.NumericUpDown windshieldExemptionNumeric;
+		private System.Windows.Forms.TextBox windshieldExemptionStandardBox;
+		private System.Windows.Forms.TextBox windshieldExemptionActualBox;
+		private System.Windows.Forms.Panel mirrorExemptionPanel;
+		private System.Windows.Forms.NumericUpDown mirrorExemptionNumeric;
+		private System.Windows.Forms.TextBox mirrorExemptionStandardBox;
+		private System.Windows.Forms.TextBox mirrorExemptionActualBox;
+		private System.Windows.Forms.CheckBox mirrorExemptionCheck;
+		private System.Windows.Forms.Panel theftExemptionPanel;
+		private System.Windows.Forms.NumericUpDown theftExemptionNumeric;
+		private System.Windows.Forms.TextBox theftExemptionStandardBox;
+		private System.Windows.Forms.TextBox theftExemptionActualBox;
+		private System.Windows.Forms.Panel waterExemptionPanel;
+		private System.Windows.Forms.NumericUpDown waterExemptionNumeric;
+		private System.Windows.Forms.TextBox waterExemptionStandardBox;
+		private System.Windows.Forms.TextBox waterExemptionActualBox;
+		private System.Windows.Forms.Panel autoTheftTowingPanel;
+		private System.Windows.Forms.TextBox autoTheftTowingStandardBox;
+		private System.Windows.Forms.TextBox autoTheftTowingActualBox;
+		private System.Windows.Forms.NumericUpDown autoTheftTowingNumeric;
+		private System.Windows.Forms.CheckBox environmentTowingCheck;
+		private System.Windows.Forms.Panel serviceAreaTowingPanel;
+		private System.Windows.Forms.TextBox serviceAreaTowingStandardBox;
+		private System.Windows.Forms.TextBox serviceAreaTowingActualBox;
+		private System.Windows.Forms.ComboBox serviceAreaTowingBox;
+		private System.Windows.Forms.NumericUpDown serviceAreaTowingNumeric;
+		private System.Windows.Forms.CheckBox autoTheftTowingCheck;
+		private System.Windows.Forms.CheckBox RepairPeriodExpenseCheck;
+		private System.Windows.Forms.Panel environmentTowingPanel;
+		private System.Windows.Forms.TextBox environmentTowingStandardBox;
+		private System.Windows.Forms.TextBox environmentTowingActualBox;
+		private System.Windows.Forms.NumericUpDown environmentTowingNumeric;
+		private System.Windows.Forms.CheckBox SeatBeltClauseCheck;
+		private System.Windows.Forms.Panel accidentRescueTowingPanel;
+		private System.Windows.Forms.TextBox accidentRescueTowingStandardBox;
+		private System.Windows.Forms.TextBox accidentRescueTowingActualBox;
+		private System.Windows.Forms.CheckBox accidentRescueTowingCheck;
+		private System.Windows.Forms.CheckBox serviceAreaTowingCheck;
+		private System.Windows.Forms.Panel rescueExpenseTowingPanel;
+		private System.Windows.Forms.Label label36;
+		private System.Windows.Forms.TextBox rescueExpenseTowingStandardBox;
+		private System.Windows.Forms.TextBox rescueExpenseTowingActualBox;
+		private System.Windows.Forms.TextBox tb_daymoney_xlqjfybctytk;
+		private System.Windows.Forms.NumericUpDown rescueExpenseTowingNumeric;
+		private System.Windows.Forms.TextBox RepairDaysBox;
+		private System.Windows.Forms.Label label37;
+		private System.Windows.Forms.Panel returnTrainTowingPanel;
+		private System.Windows.Forms.TextBox returnTrainTowingStandardBox;
+		private System.Windows.Forms.TextBox returnTrainTowingActualBox;
+		private System.Windows.Forms.ComboBox returnTrainTowingBox;
+		private System.Windows.Forms.NumericUpDown udp_ghxctytk;
+		private System.Windows.Forms.Label label38;
+		private System.Windows.Forms.CheckBox returnTrainTowingCheck;
+		private System.Windows.Forms.Panel fuelTowingPanel;
+		private System.Windows.Forms.TextBox fuelTowingStandardBox;
+		private System.Windows.Forms.TextBox fuelTowingActualBox;
+		private System.Windows.Forms.CheckBox fuelTowingCheck;
+		private System.Windows.Forms.Panel driverSeatbeltPanel;
+		private System.Windows.Forms.TextBox driverSeatbeltStandardBox;
+		private System.Windows.Forms.TextBox driverSeatbeltActualBox;
+		private System.Windows.Forms.Panel mirrorPlatePanel;
+		private System.Windows.Forms.TextBox mirrorPlateStandardBox;
+		private System.Windows.Forms.TextBox mirrorPlateActualBox;
+		private System.Windows.Forms.ComboBox mirrorPlateBox;
+		private System.Windows.Forms.NumericUpDown udp_csmpetytk;
+		private System.Windows.Forms.CheckBox mirrorPlateCheck;
+		private System.Windows.Forms.Panel safetyDeviceTowingPanel;
+		private System.Windows.Forms.TextBox safetyDeviceTowingStandardBox;
+		private System.Windows.Forms.TextBox safetyDeviceTowingActualBox;
+		private System.Windows.Forms.TextBox SeatBeltAmountBox;
+		private System.Windows.Forms.NumericUpDown safetyDeviceTowingNumeric;
+		private System.Windows.Forms.CheckBox driverSeatbeltCheck;
+		private System.Windows.Forms.Panel vehicleCompleteTowingPanel;
+		private System.Windows.Forms.TextBox vehicleCompleteTowingStandardBox;
+		private System.Windows.Forms.TextBox vehicleCompleteTowingActualBox;
+		private System.Windows.Forms.NumericUpDown vehicleCompleteTowingNumeric;
+		private System.Windows.Forms.CheckBox vehicleCompleteTowingCheck;
+		private System.Windows.Forms.StatusBarPanel st_pn_zone;
 	}
 }

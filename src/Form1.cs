@@ -7,6 +7,21 @@ namespace AutoInsurancePremium
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private AccessDatabase dbfun=new AccessDatabase();
+		private string[,] result=new string[38,4];//计算结果：险种名称、相关数据、标准保费计算过程、实交保费
+		private int computetimes=0;
+		private bool computedone=false;
+		private bool isreg=false;//用户是否注册
+		private DataRow defaultRatingRow;//车辆风险评估调查系数
+
+		public Form1()
+		{
+			//
+			// Windows 窗体设计器支持所必需的
+			//
+			InitializeComponent();
+		}
+
 		[STAThread]
 		static void Main() 
 		{
@@ -40,7 +55,7 @@ namespace AutoInsurancePremium
 				R_Local.Close();
 				R_Local1.Close();
 
-				string sql=" select * from c_fxxs_dcxz";
+				string sql=" select * from c_fxxz_dcxz";
 				DataTable dt=null;
 				bool bl=true;
 				dbfun.DbOperation(sql,out dt,out bl,1);
