@@ -177,10 +177,10 @@ namespace AutoInsurancePremium
             }
 
             //折旧系数
-            dbfun.dd_bind_ondiction(" select mc,dm from c_zd_common where class2='折旧系数' and class1='修正系数' order by dm asc", "mc", "dm", adjustmentFactorBox);
-            // Attached before SelectedIndex is set, so selecting item 0 fills the spin box through
-            // cmb_zjxs_valueChanged.
+            // Attached before the list is bound, so binding, which selects item 0, fills the spin
+            // box through cmb_zjxs_valueChanged.
             adjustmentFactorBox.SelectedValueChanged += new EventHandler(this.cmb_zjxs_valueChanged);
+            dbfun.dd_bind_ondiction(" select mc,dm from c_zd_common where class2='折旧系数' and class1='修正系数' order by dm asc", "mc", "dm", adjustmentFactorBox);
             if (adjustmentFactorBox.Items.Count > 0)
             {
                 adjustmentFactorBox.SelectedIndex = 0;

@@ -1,6 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace AutoInsurancePremium.Tests
@@ -137,6 +143,113 @@ namespace AutoInsurancePremium.Tests
 				amount.Text = "5000";
 				Assert.Empty(Ui.Answer(() => Ui.Raise(amount, "OnLeave")));
 				Assert.Equal(Color.Black, amount.ForeColor);
+			}
+		}
+
+		[Fact]
+		public void HelpWithoutReadmeSaysSo()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				Assert.Equal(new[] { "帮助文件不存在！" }, Ui.Answer(() => Ui.Get<MenuItem>(form, "menuItem6").PerformClick()));
+			}
+		}
+
+		[Fact]
+		public void CalculatorMenuStartsTheCalcOnThePathOrSaysItIsMissing()
+		{
+			string dir = Ui.NewFolder();
+			string bin = Path.Combine(dir, "bin");
+			string calc = Path.Combine(bin, "calc.exe");
+			string started = Path.Combine(dir, "started");
+			Directory.CreateDirectory(bin);
+			string path = Environment.GetEnvironmentVariable("PATH");
+			try
+			{
+				using (Form1 form = Ui.StartMain())
+				{
+					MenuItem menu = Ui.Get<MenuItem>(form, "menuItem2");
+					Environment.SetEnvironmentVariable("PATH", bin);
+					Assert.Equal(new[] { "系统自带的计算器未找到，请手动打开计算器!" }, Ui.Answer(() => menu.PerformClick()));
+
+					File.WriteAllText(calc, "#!/bin/sh\n/usr/bin/touch '" + started + "'\n");
+					Process.Start("/bin/chmod", "+x " + calc).WaitForExit();
+					Assert.Empty(Ui.Answer(() => menu.PerformClick()));
+					for (int i = 0; i < 100 && !File.Exists(started); i++)
+						Thread.Sleep(50);
+					Assert.True(File.Exists(started));
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+		}
+
+		[Fact]
+		public void TrialLocksTheRegisteredJobsAndAUsedUpTrialTheCovers()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				Assert.False(Ui.Get<MenuItem>(form, "menu_databak").Enabled);
+				Assert.False(Ui.Get<MenuItem>(form, "menu_datarecall").Enabled);
+				Assert.False(Ui.Get<CheckBox>(form, "TheftCheck").Enabled);
+				Assert.False(Ui.Get<CheckBox>(form, "PassengerSeatCheck").Enabled);
+				Assert.True(Ui.Get<CheckBox>(form, "VehicleDamageCheck").Enabled);
+				Ui.Get<MenuItem>(form, "menu_flwh").PerformClick();
+				using (Form rates = Application.OpenForms.OfType<FeeRateForm>().Single())
+				{
+					Assert.False(Ui.Get<Button>(rates, "button1").Visible);
+				}
+			}
+
+			// every start has been used: the count of both stores is at its floor
+			Registry.LocalMachine.CreateSubKey("software\\security").SetValue("times", "10");
+			Registry.CurrentUser.CreateSubKey("securitycode").SetValue("times", "10");
+			using (Form1 form = Ui.StartMain())
+			{
+				Assert.Equal("欢迎使用：未注册  请注册！", Ui.Get<StatusBarPanel>(form, "st_pn_welcome").Text);
+				Assert.False(Ui.Get<CheckBox>(form, "VehicleDamageCheck").Enabled);
+				Assert.False(Ui.Get<CheckBox>(form, "GlassBreakageCheck").Enabled);
+			}
+			Ui.NewUser();
+		}
+
+		[Fact]
+		public void AMissingDatabaseGivesTheProgramsOwnMessage()
+		{
+			string dir = Ui.NewFolder();
+			File.Delete(Path.Combine(dir, "feerate.mdb"));
+			List<string> said = new List<string>();
+			using (Form1 form = Ui.StartMain(said))
+			{
+				Assert.Equal(new[] { "未能读取到修正系数费率,请检查费率表是否正确!" }, said);
+			}
+		}
+
+		[Fact]
+		public void DatesGiveWholeMonthsAndThePriceTheActualValue()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				Ui.Get<DateTimePicker>(form, "dtp_初次登记").Value = new DateTime(2024, 3, 15);
+				Ui.Get<DateTimePicker>(form, "dtp_起保日期").Value = new DateTime(2026, 3, 10);
+				Assert.Equal("23", Ui.Get<TextBox>(form, "tb_months").Text);
+				Assert.Equal(0.6m, Ui.Get<NumericUpDown>(form, "udp_zjxs").Value);
+				Ui.Get<TextBox>(form, "NewVehiclePriceBox").Text = "10";
+				Assert.Equal("8.62", Ui.Get<TextBox>(form, "actualValueBox").Text);
+				Assert.Equal("10", Ui.Get<TextBox>(form, "theftCoefficientBox").Text);
+
+				// depreciation stops at 80 per cent of the price
+				Ui.Get<DateTimePicker>(form, "dtp_初次登记").Value = new DateTime(2012, 3, 15);
+				Assert.Equal("2", Ui.Get<TextBox>(form, "actualValueBox").Text);
+
+				TextBox seats = Ui.Get<TextBox>(form, "SeatCountBox");
+				seats.Text = "5座";
+				Assert.Equal("5", seats.Text);
 			}
 		}
 
