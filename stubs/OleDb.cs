@@ -142,14 +142,7 @@ namespace System.Data.OleDb
 					Match alias = Regex.Match(column,@"^(.+)\s+as\s+(\S+)$",options);
 					if(alias.Success)
 					{
-						DataColumn computed = rows.Columns.Add(alias.Groups[2].Value,typeof(double),alias.Groups[1].Value);
-						object[] values = new object[rows.Rows.Count];
-						for(int r=0;r<values.Length;r++)
-							values[r] = rows.Rows[r][computed];
-						computed.Expression = "";
-						for(int r=0;r<values.Length;r++)
-							rows.Rows[r][computed] = values[r];
-						column = computed.ColumnName;
+						column = rows.Columns.Add(alias.Groups[2].Value,typeof(double),alias.Groups[1].Value).ColumnName;
 					}
 					names.Add(column);
 				}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
@@ -250,6 +251,83 @@ namespace AutoInsurancePremium.Tests
 				TextBox seats = Ui.Get<TextBox>(form, "SeatCountBox");
 				seats.Text = "5座";
 				Assert.Equal("5", seats.Text);
+			}
+		}
+
+		// The covers and clauses of a new 10万 car on the 广东 rates (家庭自用汽车 6座以下, age band [0,1)),
+		// with the factors 0.7 and 0.9 ticked: their product 0.63 is held at 0.7.
+		static Form1 PriceACar()
+		{
+			Form1 form = Ui.StartMain();
+			EnterCar(form, "10");
+			foreach (string cover in new[] { "VehicleDamageCheck", "thirdPartyLiabilityCheck", "GlassBreakageCheck", "SelfIgnitionCheck", "sensitiveLossCheck", "compulsoryCheck", "theftExemptionCheck", "waterExemptionCheck" })
+				Ui.Get<CheckBox>(form, cover).Checked = true;
+			Ui.Get<ComboBox>(form, "thirdPartyLiabilityCoefficientBox").SelectedIndex = 1;
+			Ui.Get<ComboBox>(form, "cmb_无赔款折扣").SelectedValue = "0.7";
+			Ui.Get<CheckBox>(form, "chk_无赔款折扣").Checked = true;
+			Ui.Get<CheckBox>(form, "chk_平均年行驶里程").Checked = true;
+			Assert.Empty(Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
+			return form;
+		}
+
+		[Fact]
+		public void CalculatePricesEachTickedCoverAndBothTotals()
+		{
+			Ui.NewFolder();
+			using (Form1 form = PriceACar())
+			{
+				// standard: 车损 560 + 1.35 * 10 * 100; 三者 10万 974; 玻璃 10000 * 10 * 0.15 / 100; 自燃 10000 * 10 * 0.10 / 100;
+				// 涉水 1910 * 5 / 100; 交强 950; 不计免赔 1910 * 0.15 and 974 * 0.15. Actual: times 0.7, the waivers of the actual.
+				string[,] expected = {
+					{ "theftStandardBox", "1910" }, { "theftActualBox", "1337" },
+					{ "thirdPartyLiabilityStandardBox", "974" }, { "thirdPartyLiabilityActualBox", "681.8" },
+					{ "waterDamageStandardBox", "150" }, { "waterDamageActualBox", "105" },
+					{ "spontaneousCombustionStandardBox", "100" }, { "spontaneousCombustionActualBox", "70" },
+					{ "sensitiveLossStandardBox", "95.5" }, { "sensitiveLossActualBox", "66.85" },
+					{ "compulsoryStandardBox", "950" }, { "compulsoryActualBox", "950" },
+					{ "theftExemptionStandardBox", "286.5" }, { "theftExemptionActualBox", "200.55" },
+					{ "waterExemptionStandardBox", "146.1" }, { "waterExemptionActualBox", "102.27" },
+					{ "tb_all_bzbf", "4612.1" }, { "tb_all_sjbf", "3513.47" } };
+				for (int i = 0; i < expected.GetLength(0); i++)
+					Assert.Equal(expected[i, 0] + "=" + expected[i, 1], expected[i, 0] + "=" + Ui.Get<TextBox>(form, expected[i, 0]).Text);
+				Assert.Equal(15m, Ui.Get<NumericUpDown>(form, "theftExemptionNumeric").Value);
+			}
+		}
+
+		[Fact]
+		public void AnInputErrorGivesItsMessageAndNoTotals()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				EnterCar(form, "");
+				Ui.Get<CheckBox>(form, "VehicleDamageCheck").Checked = true;
+				Assert.Equal(new[] { "\r\n请输入新车购置价!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
+				Assert.Equal("", Ui.Get<TextBox>(form, "tb_all_bzbf").Text);
+				Assert.Equal("", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+			}
+		}
+
+		[Fact]
+		public void DetailsNeedACalculationAndThenListTheCoversAndTotals()
+		{
+			string dir = Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				Assert.Equal(new[] { "请先点击计算按钮后再查看详细过程!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_savetofile").PerformClick()));
+				Assert.False(File.Exists(Path.Combine(dir, "detail.html")));
+			}
+			using (Form1 form = PriceACar())
+			{
+				Assert.Empty(Ui.Answer(() => Ui.Get<Button>(form, "bt_savetofile").PerformClick()));
+				string page = File.ReadAllText(Path.Combine(dir, "detail.html"), Encoding.GetEncoding("GB2312"));
+				Assert.Contains("家庭自用汽车", page);
+				Assert.Contains("车损险", page);
+				Assert.Contains("标准保费:1910 = (车损基础保费<font color='#FF0000'>[560]</font>", page);
+				Assert.Contains("交强险", page);
+				Assert.Contains("车损险不计免赔", page);
+				Assert.Contains("合计标准保费：4612.1    合计实交保费：3513.47", page);
+				Assert.DoesNotContain("盗抢险", page);
 			}
 		}
 
