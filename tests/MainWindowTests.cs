@@ -331,6 +331,55 @@ namespace AutoInsurancePremium.Tests
 			}
 		}
 
+		[Fact]
+		public void AgeBandLimitAboveOneMillionAndTheCrossBorderFloorShapeThePremium()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				EnterCar(form, "10");
+				Ui.Get<DateTimePicker>(form, "dtp_初次登记").Value = new DateTime(2024, 3, 10);
+				Ui.Get<DateTimePicker>(form, "dtp_起保日期").Value = new DateTime(2025, 9, 10);
+				Ui.Get<CheckBox>(form, "VehicleDamageCheck").Checked = true;
+				Ui.Get<CheckBox>(form, "thirdPartyLiabilityCheck").Checked = true;
+				ComboBox limit = Ui.Get<ComboBox>(form, "thirdPartyLiabilityCoefficientBox");
+				limit.SelectedIndex = limit.FindStringExact("150");
+				ComboBox area = Ui.Get<ComboBox>(form, "cmb_行驶区域");
+				area.SelectedIndex = area.FindStringExact("出入境");
+				Ui.Get<CheckBox>(form, "chk_行驶区域").Checked = true;
+				Ui.Get<ComboBox>(form, "cmb_无赔款折扣").SelectedValue = "0.7";
+				Ui.Get<CheckBox>(form, "chk_无赔款折扣").Checked = true;
+				Assert.Empty(Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
+
+				// 18 months fall in [1,2): 560 + 1.28 * 10 * 100
+				Assert.Equal("1840", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+				// 保额100 + 0.9 * (150 - 100) / 50 * (保额100 - 保额50)
+				Assert.Equal("2595", Ui.Get<TextBox>(form, "thirdPartyLiabilityStandardBox").Text);
+				// 1.1 * 0.7 = 0.77 is held at 0.84 for 出入境
+				Assert.Equal("1545.6", Ui.Get<TextBox>(form, "theftActualBox").Text);
+				Assert.Equal("2179.8", Ui.Get<TextBox>(form, "thirdPartyLiabilityActualBox").Text);
+			}
+		}
+
+		[Fact]
+		public void CoversBuiltOnAnotherAskForIt()
+		{
+			Ui.NewFolder();
+			using (Form1 form = Ui.StartMain())
+			{
+				EnterCar(form, "10");
+				Button compute = Ui.Get<Button>(form, "bt_comput");
+				CheckBox equipment = Ui.Get<CheckBox>(form, "EquipmentLossCheck");
+				equipment.Checked = true;
+				Ui.Get<TextBox>(form, "EquipmentLossAmountBox").Text = "5000";
+				Assert.Equal(new[] { "计算新增设备损失险需要先计算车损险!" }, Ui.Answer(() => compute.PerformClick()));
+				equipment.Checked = false;
+				Ui.Get<CheckBox>(form, "waterExemptionCheck").Checked = true;
+				Assert.Equal(new[] { "需要选择第三者责任险才能计算三者险不计免赔" }, Ui.Answer(() => compute.PerformClick()));
+				Assert.Equal("", Ui.Get<TextBox>(form, "tb_all_sjbf").Text);
+			}
+		}
+
 		// 非营业 家庭自用汽车 6座以下, 5 seats, registered and insured today
 		static void EnterCar(Form1 form, string price)
 		{
