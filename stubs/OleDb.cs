@@ -129,23 +129,13 @@ namespace System.Data.OleDb
 			if(m.Groups[2].Value.Trim()=="*")
 				return rows;
 			List<string> names = new List<string>();
-			int depth=0,start=0;
-			string columns = m.Groups[2].Value+",";
-			for(int i=0;i<columns.Length;i++)
+			foreach(string part in m.Groups[2].Value.Split(','))
 			{
-				if(columns[i]=='(') depth++;
-				else if(columns[i]==')') depth--;
-				else if(columns[i]==',' && depth==0)
-				{
-					string column = columns.Substring(start,i-start).Trim();
-					start = i+1;
-					Match alias = Regex.Match(column,@"^(.+)\s+as\s+(\S+)$",options);
-					if(alias.Success)
-					{
-						column = rows.Columns.Add(alias.Groups[2].Value,typeof(double),alias.Groups[1].Value).ColumnName;
-					}
-					names.Add(column);
-				}
+				string column = part.Trim();
+				Match alias = Regex.Match(column,@"^(.+)\s+as\s+(\S+)$",options);
+				if(alias.Success)
+					column = rows.Columns.Add(alias.Groups[2].Value,typeof(double),alias.Groups[1].Value).ColumnName;
+				names.Add(column);
 			}
 			return new DataView(rows).ToTable(table.TableName,m.Groups[1].Success,names.ToArray());
 		}
