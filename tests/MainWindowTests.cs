@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -23,7 +23,6 @@ namespace AutoInsurancePremium.Tests
 			using (Form1 form = Ui.StartMain(said))
 			{
 				Assert.Empty(said);
-				StatusBar bar = Ui.Get<StatusBar>(form, "statusBar1");
 				Assert.Equal("欢迎使用：未注册  还剩19次", Ui.Get<StatusBarPanel>(form, "st_pn_welcome").Text);
 				Assert.Equal("当前费率区域:广东", Ui.Get<StatusBarPanel>(form, "st_pn_zone").Text);
 				Assert.Equal(new[] { "家庭自用汽车", "企业非营业客车", "非营业特种车" }, Texts(Ui.Get<ComboBox>(form, "vehicleClassBox")));
@@ -209,13 +208,19 @@ namespace AutoInsurancePremium.Tests
 			// every start has been used: the count of both stores is at its floor
 			Registry.LocalMachine.CreateSubKey("software\\security").SetValue("times", "10");
 			Registry.CurrentUser.CreateSubKey("securitycode").SetValue("times", "10");
-			using (Form1 form = Ui.StartMain())
+			try
 			{
-				Assert.Equal("欢迎使用：未注册  请注册！", Ui.Get<StatusBarPanel>(form, "st_pn_welcome").Text);
-				Assert.False(Ui.Get<CheckBox>(form, "VehicleDamageCheck").Enabled);
-				Assert.False(Ui.Get<CheckBox>(form, "GlassBreakageCheck").Enabled);
+				using (Form1 form = Ui.StartMain())
+				{
+					Assert.Equal("欢迎使用：未注册  请注册！", Ui.Get<StatusBarPanel>(form, "st_pn_welcome").Text);
+					Assert.False(Ui.Get<CheckBox>(form, "VehicleDamageCheck").Enabled);
+					Assert.False(Ui.Get<CheckBox>(form, "GlassBreakageCheck").Enabled);
+				}
 			}
-			Ui.NewUser();
+			finally
+			{
+				Ui.NewUser();
+			}
 		}
 
 		[Fact]
