@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AutoInsurancePremium;
 using Microsoft.Win32;
 using Xunit;
 
