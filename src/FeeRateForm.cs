@@ -791,7 +791,6 @@ namespace AutoInsurancePremium
 			cmb_baoe.Dock=DockStyle.Fill;
 			cmb_baoe.SelectionChangeCommitted+=new EventHandler(cmb_text_SelectionChangeCommitted);
 			baoe_col.TextBox.Controls.Add(cmb_baoe);
-			this.dg_fl.TableStyles.Add(tablestyle);
 		}
 
 		private void create_dgtablestyel_车损免赔额()
@@ -820,7 +819,6 @@ namespace AutoInsurancePremium
 			cmb_mpe.Dock=DockStyle.Fill;
 			cmb_mpe.SelectionChangeCommitted+=new EventHandler(cmb_text_SelectionChangeCommitted);
 			baoe_col.TextBox.Controls.Add(cmb_mpe);
-			this.dg_fl.TableStyles.Add(tablestyle);
 		}
 
 		private void cmb_value_SelectionChangeCommitted(object sender, System.EventArgs e)

@@ -33,7 +33,7 @@ namespace AutoInsurancePremium.Tests
 		}
 
 		[Fact]
-		public void ShowsATablesRowsWithItsTitlesAndQueryNarrowsThem()
+		public void ShowsEachTableOnItsFirstPickAndQueryNarrowsTheRows()
 		{
 			Ui.NewFolder();
 			WithRates((main, rates, grid) =>
@@ -48,6 +48,16 @@ namespace AutoInsurancePremium.Tests
 				DataView rows = (DataView)grid.DataSource;
 				Assert.Equal(4, rows.Count);
 				Assert.All(rows.Cast<DataRowView>(), r => Assert.Equal("jtzy/12/fyycl", r["车辆使用性质"] + "/" + r["座位代码"] + "/" + r["车辆用途"]));
+
+				// Each other table of the list shows on its first pick in this new window.
+				ComboBox tables = Ui.Get<ComboBox>(rates, "cmb_tablename");
+				for (int n = 1; n < tables.Items.Count; n++)
+				{
+					tables.SelectedIndex = n;
+					Assert.Equal(tables.Text, grid.CaptionText);
+					Assert.Equal(tables.SelectedValue, ((DataView)grid.DataSource).Table.TableName);
+				}
+				Assert.Equal(8, tables.Items.Count);
 			});
 		}
 
