@@ -70,7 +70,7 @@ namespace AutoInsurancePremium.Tests
 				ChooseTable(rates, "风险修正系数表");
 				DataView rows = (DataView)grid.DataSource;
 				Assert.Equal("c_fxxz_dcxz", rows.Table.TableName);
-				Assert.Equal(1, rows.Count);
+				Assert.Single(rows);
 				Assert.Equal(41, Headers(grid, "c_fxxz_dcxz").Length);
 				Assert.Equal("5次及以上赔款", Headers(grid, "c_fxxz_dcxz")[0]);
 
