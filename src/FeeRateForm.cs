@@ -182,7 +182,8 @@ namespace AutoInsurancePremium
 					string tablename = this.cmb_tablename.SelectedValue.ToString();
 					for(int n1=0;n1<ds.Tables[0].Rows.Count;n1++)
 					{
-						ds.Tables[0].Rows[n1][this.cmb_fields.SelectedValue.ToString()]=this.tb_changexs.Text.Trim();
+						if(ds.Tables[0].Rows[n1].RowState!=DataRowState.Deleted)
+							ds.Tables[0].Rows[n1][this.cmb_fields.SelectedValue.ToString()]=this.tb_changexs.Text.Trim();
 					}
 				}
 					if(ds.HasChanges())
@@ -249,6 +250,7 @@ namespace AutoInsurancePremium
 				dbfun.decryp_db();
 				dbfun.encryp_db();
 				string message = ex.ToString();
+				MessageBox.Show("查询费率记录时有错误发生，请检查查询条件！","错误");
 			}
 			finally
 			{ 
@@ -825,23 +827,29 @@ namespace AutoInsurancePremium
 		{
 			// The price column stores the code value (0, 30 or 50), while the 保额 and 免赔额 columns
 			// store the displayed text itself.
+			object oldvalue = this.dg_fl[dg_fl.CurrentCell];
 			this.dg_fl[dg_fl.CurrentCell] =((ComboBox)sender).SelectedValue.ToString();
+			// The row's edit is ended first, so that the table holds the value just picked when
+			// the check below looks for the same values in its rows.
+			this.BindingContext[this.dg_fl.DataSource].EndCurrentEdit();
 			if(!this.check_If_HasTwoSame())
 			{ 
 				MessageBox.Show("存在相同的表头组合，请检查！");
-				// RejectChanges undoes every edit in the table that has not been accepted, not
-				// only the cell just set.
-				this.ds.Tables[0].RejectChanges();
+				// Only the cell just set goes back to its earlier value; the other edits that
+				// have not been saved stay.
+				this.dg_fl[dg_fl.CurrentCell] = oldvalue;
 			}
 		}
 
 		private void cmb_text_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
+			object oldvalue = this.dg_fl[dg_fl.CurrentCell];
 			this.dg_fl[dg_fl.CurrentCell] =((ComboBox)sender).Text.Trim();
+			this.BindingContext[this.dg_fl.DataSource].EndCurrentEdit();
 			if(!this.check_If_HasTwoSame())
 			{ 
 				MessageBox.Show("存在相同的表头组合，请检查！");
-				this.ds.Tables[0].RejectChanges();
+				this.dg_fl[dg_fl.CurrentCell] = oldvalue;
 			}
 		}
 
@@ -869,7 +877,7 @@ namespace AutoInsurancePremium
 					}
 					break;
 				case "c_fl_车损免赔额特约条款费率表":
-					string mpe = this.ds.Tables[0].Rows[this.dg_fl.CurrentRowIndex]["免赔额"].ToString();
+					string mpe = ((DataView)this.dg_fl.DataSource)[this.dg_fl.CurrentRowIndex]["免赔额"].ToString();
 					DataRow[] dr1 = this.ds.Tables[0].Select("免赔额="+mpe);
 					if(dr1.Length>1)
 					{ 

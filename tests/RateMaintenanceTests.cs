@@ -110,6 +110,32 @@ namespace AutoInsurancePremium.Tests
 			});
 		}
 
+		// A 免赔额 picked in the grid that another row already has is refused: only that cell goes
+		// back, on the row shown, however the grid is sorted.
+		[Fact]
+		public void ARepeatedDeductibleIsRefusedAndOnlyThatCellGoesBack()
+		{
+			Ui.NewFolder();
+			WithRates((main, rates, grid) =>
+			{
+				ChooseTable(rates, "车损免赔额特约条款费率表");
+				DataView rows = (DataView)grid.DataSource;
+				ComboBox pick = (ComboBox)((DataGridTextBoxColumn)grid.TableStyles["c_fl_车损免赔额特约条款费率表"].GridColumnStyles["免赔额"]).TextBox.Controls[0];
+				grid.CurrentCell = new DataGridCell(3, 4);
+				grid[3, 4] = "99";
+				foreach (string sort in new[] { "", "新车购置价0 DESC" })
+				{
+					rows.Sort = sort;
+					string before = rows[0]["免赔额"].ToString();
+					grid.CurrentCell = new DataGridCell(0, 3);
+					pick.SelectedIndex = pick.FindStringExact("500");
+					Assert.Equal(new[] { "存在相同的表头组合，请检查！" }, Ui.Answer(() => Ui.Raise(pick, "OnSelectionChangeCommitted")));
+					Assert.Equal(before, rows[0]["免赔额"].ToString());
+					Assert.Equal("99", rows.Table.Rows[3]["新车购置价0"].ToString());
+				}
+			});
+		}
+
 		[Fact]
 		public void ChangingTheZoneOffersABackupAndReplacesTheRates()
 		{

@@ -51,7 +51,7 @@ namespace AutoInsurancePremium.Tests
 		// Raises a protected event method such as OnLeave on a control.
 		public static void Raise(Control control, string method)
 		{
-			typeof(Control).GetMethod(method, Member).Invoke(control, new object[] { EventArgs.Empty });
+			control.GetType().GetMethod(method, Member).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
 		// Runs the action; every message box it opens is read and answered, and each other modal
