@@ -126,10 +126,9 @@ namespace AutoInsurancePremium
         /// </summary>
         private void compute_zj()
         {
-            if (NewVehiclePriceBox.Text.Trim() != "")
+            double origin_price;
+            if (double.TryParse(NewVehiclePriceBox.Text.Trim(), out origin_price))
             {
-                double origin_price = Convert.ToDouble(NewVehiclePriceBox.Text.Trim());
-
                 double zj_rate = Convert.ToDouble(udp_zjxs.Value);
 
                 // Reads the month count that ccdj_date_CloseUp wrote. Until a date is picked, this
@@ -834,6 +833,7 @@ namespace AutoInsurancePremium
                     string htmlfiletail = "<p align=center>合计标准保费：" + tb_all_bzbf.Text + "    合计实交保费：" + tb_all_sjbf.Text + "</p><br><p align=left>说明1：相关数据栏是在执行程序时可选择的项目或者是费率；<br>说明2：冒号(：)后面的数字是计算得到的结果；<br>说明3：中括号([])内的数字是费率表里的数字，它们可以在费率维护里修改。</p><br><p align=center>当前版本为2.1版，您可以到<font color=#0000FF><a href=http://calc.example/>作者主页</a></font>查看有无新版发布<br>如对软件有疑问或有好的建议请到<font color=#0000FF><a href=http://calc.example/bbs/>作者交流论坛</a></font><br>或写信到<a href=mailto:author@calc.example?subject=关于机动车辆保费计算器>author@calc.example</a>或<a href=mailto:support@calc.example?subject=关于机动车辆保费计算器>support@calc.example</a></p></body></html>";
 
                     sw1.WriteLine("<pre>" + htmlfilehead2 + htmlfilehead + htmlfilemid + htmlfiletail + "<pre>");
+                    sw1.Flush();
 
                     if (File.Exists(detailfile))
                     {

@@ -940,7 +940,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_驾驶人驾龄.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_驾驶人驾龄.Location = new System.Drawing.Point(152, 43);
-			this.tb_fl_驾驶人驾龄.MaxLength = 3;
+			this.tb_fl_驾驶人驾龄.MaxLength = 4;
 			this.tb_fl_驾驶人驾龄.Name = "tb_fl_驾驶人驾龄";
 			this.tb_fl_驾驶人驾龄.Size = new System.Drawing.Size(36, 21);
 			this.tb_fl_驾驶人驾龄.TabIndex = 22;
@@ -949,7 +949,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_驾驶人年龄.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_驾驶人年龄.Location = new System.Drawing.Point(152, 23);
-			this.tb_fl_驾驶人年龄.MaxLength = 3;
+			this.tb_fl_驾驶人年龄.MaxLength = 4;
 			this.tb_fl_驾驶人年龄.Name = "tb_fl_驾驶人年龄";
 			this.tb_fl_驾驶人年龄.Size = new System.Drawing.Size(36, 21);
 			this.tb_fl_驾驶人年龄.TabIndex = 22;
@@ -958,7 +958,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_驾驶人性别.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_驾驶人性别.Location = new System.Drawing.Point(152, 0);
-			this.tb_fl_驾驶人性别.MaxLength = 3;
+			this.tb_fl_驾驶人性别.MaxLength = 4;
 			this.tb_fl_驾驶人性别.Name = "tb_fl_驾驶人性别";
 			this.tb_fl_驾驶人性别.Size = new System.Drawing.Size(36, 21);
 			this.tb_fl_驾驶人性别.TabIndex = 22;
@@ -1010,7 +1010,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_是否指定驾驶人.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_是否指定驾驶人.Location = new System.Drawing.Point(260, 152);
-			this.tb_fl_是否指定驾驶人.MaxLength = 3;
+			this.tb_fl_是否指定驾驶人.MaxLength = 4;
 			this.tb_fl_是否指定驾驶人.Name = "tb_fl_是否指定驾驶人";
 			this.tb_fl_是否指定驾驶人.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_是否指定驾驶人.TabIndex = 33;
@@ -1074,7 +1074,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_交通违法.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_交通违法.Location = new System.Drawing.Point(260, 62);
-			this.tb_fl_交通违法.MaxLength = 3;
+			this.tb_fl_交通违法.MaxLength = 4;
 			this.tb_fl_交通违法.Name = "tb_fl_交通违法";
 			this.tb_fl_交通违法.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_交通违法.TabIndex = 22;
@@ -1100,7 +1100,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_平均年行驶里程.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_平均年行驶里程.Location = new System.Drawing.Point(260, 84);
-			this.tb_fl_平均年行驶里程.MaxLength = 3;
+			this.tb_fl_平均年行驶里程.MaxLength = 4;
 			this.tb_fl_平均年行驶里程.Name = "tb_fl_平均年行驶里程";
 			this.tb_fl_平均年行驶里程.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_平均年行驶里程.TabIndex = 22;
@@ -1139,7 +1139,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_客户忠诚度.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_客户忠诚度.Location = new System.Drawing.Point(260, 105);
-			this.tb_fl_客户忠诚度.MaxLength = 3;
+			this.tb_fl_客户忠诚度.MaxLength = 4;
 			this.tb_fl_客户忠诚度.Name = "tb_fl_客户忠诚度";
 			this.tb_fl_客户忠诚度.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_客户忠诚度.TabIndex = 22;
@@ -1149,7 +1149,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_多险种投保优惠.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_多险种投保优惠.Location = new System.Drawing.Point(260, 129);
-			this.tb_fl_多险种投保优惠.MaxLength = 3;
+			this.tb_fl_多险种投保优惠.MaxLength = 4;
 			this.tb_fl_多险种投保优惠.Name = "tb_fl_多险种投保优惠";
 			this.tb_fl_多险种投保优惠.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_多险种投保优惠.TabIndex = 22;
@@ -1197,7 +1197,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_承保数量.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_承保数量.Location = new System.Drawing.Point(260, 244);
-			this.tb_fl_承保数量.MaxLength = 3;
+			this.tb_fl_承保数量.MaxLength = 4;
 			this.tb_fl_承保数量.Name = "tb_fl_承保数量";
 			this.tb_fl_承保数量.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_承保数量.TabIndex = 22;
@@ -1235,7 +1235,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_行驶区域.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_行驶区域.Location = new System.Drawing.Point(260, 265);
-			this.tb_fl_行驶区域.MaxLength = 3;
+			this.tb_fl_行驶区域.MaxLength = 4;
 			this.tb_fl_行驶区域.Name = "tb_fl_行驶区域";
 			this.tb_fl_行驶区域.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_行驶区域.TabIndex = 22;
@@ -1281,7 +1281,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_老旧新特车型系数.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_老旧新特车型系数.Location = new System.Drawing.Point(260, 288);
-			this.tb_fl_老旧新特车型系数.MaxLength = 3;
+			this.tb_fl_老旧新特车型系数.MaxLength = 4;
 			this.tb_fl_老旧新特车型系数.Name = "tb_fl_老旧新特车型系数";
 			this.tb_fl_老旧新特车型系数.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_老旧新特车型系数.TabIndex = 22;
@@ -1290,7 +1290,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_车队赔付率调整系数.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_车队赔付率调整系数.Location = new System.Drawing.Point(260, 312);
-			this.tb_fl_车队赔付率调整系数.MaxLength = 3;
+			this.tb_fl_车队赔付率调整系数.MaxLength = 4;
 			this.tb_fl_车队赔付率调整系数.Name = "tb_fl_车队赔付率调整系数";
 			this.tb_fl_车队赔付率调整系数.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_车队赔付率调整系数.TabIndex = 22;
@@ -1307,7 +1307,7 @@ namespace AutoInsurancePremium
 			// 
 			this.tb_fl_车队管理水平调整系数.BackColor = System.Drawing.SystemColors.Window;
 			this.tb_fl_车队管理水平调整系数.Location = new System.Drawing.Point(260, 336);
-			this.tb_fl_车队管理水平调整系数.MaxLength = 3;
+			this.tb_fl_车队管理水平调整系数.MaxLength = 4;
 			this.tb_fl_车队管理水平调整系数.Name = "tb_fl_车队管理水平调整系数";
 			this.tb_fl_车队管理水平调整系数.Size = new System.Drawing.Size(48, 21);
 			this.tb_fl_车队管理水平调整系数.TabIndex = 22;

@@ -153,6 +153,10 @@ namespace AutoInsurancePremium
 				msg+="\r\n请输入新车购置价!";
 				i++;
 			}
+			else
+			{
+				check_num(NewVehiclePriceBox.Text,"输入新车购置价不是数字格式!",ref msg,ref i);
+			}
 
 			//核定座位数检查
 			if(SeatCountBox.Text.Trim()=="")

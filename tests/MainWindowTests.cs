@@ -310,6 +310,10 @@ namespace AutoInsurancePremium.Tests
 				Assert.Equal(new[] { "\r\n请输入新车购置价!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
 				Assert.Equal("", Ui.Get<TextBox>(form, "tb_all_bzbf").Text);
 				Assert.Equal("", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+
+				Ui.Get<TextBox>(form, "NewVehiclePriceBox").Text = "1万";
+				Assert.Equal(new[] { "\r\n输入新车购置价不是数字格式!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
+				Assert.Equal("", Ui.Get<TextBox>(form, "tb_all_bzbf").Text);
 			}
 		}
 
