@@ -150,8 +150,8 @@ namespace AutoInsurancePremium
                 if (this.VehicleDamageCheck.Checked)
                 {
                     hasDamage = 1;
-                    this.theftStandardBox.Text = "";
-                    this.theftActualBox.Text = "";
+                    this.vehicleDamageStandardBox.Text = "";
+                    this.vehicleDamageActualBox.Text = "";
                     double basePremium = 0;
                     double damageRate = 0;
                     System.Data.DataTable dt_c_zd_common = null;
@@ -245,9 +245,9 @@ namespace AutoInsurancePremium
                     // after all covers are done.
                     vehicleDamageActual = vehicleDamageStandard;
                     this.result[0, 0] = "车损险";
-                    this.result[0, 1] = "新车购置价(万元):" + newCarPrice.ToString() + ((this.theftNumeric.Value != 0) ? ("<br>用户调整:" + this.theftNumeric.Value.ToString() + "%") : "");
+                    this.result[0, 1] = "新车购置价(万元):" + newCarPrice.ToString() + ((this.vehicleDamageNumeric.Value != 0) ? ("<br>用户调整:" + this.vehicleDamageNumeric.Value.ToString() + "%") : "");
                     this.result[0, 2] = "标准保费:" + Convert.ToString(Math.Round(vehicleDamageStandard, 2)) + " = (车损基础保费[" + basePremium.ToString() + "] + 新车购置价(万元):" + newCarPrice.ToString() + " * 费率[" + damageRate.ToString() + "]/100) ";
-                    this.theftStandardBox.Text = Convert.ToString(Math.Round(vehicleDamageStandard, 2));
+                    this.vehicleDamageStandardBox.Text = Convert.ToString(Math.Round(vehicleDamageStandard, 2));
                     this.result[0, 3] = "标准保费:" + Convert.ToString(Math.Round(vehicleDamageStandard, 2));
                 }
                 if (this.thirdPartyLiabilityCheck.Checked)
@@ -285,21 +285,21 @@ namespace AutoInsurancePremium
                 if (this.TheftCheck.Checked)
                 {
                     hasTheft = 1;
-                    this.glassStandardBox.Text = "";
-                    this.glassActualBox.Text = "";
-                    if (this.glassCoefficientBox.Text == "")
+                    this.theftStandardBox.Text = "";
+                    this.theftActualBox.Text = "";
+                    if (this.theftCoefficientBox.Text == "")
                     {
                         MessageBox.Show("请输入新车购置价!", "盗抢险提示");
                         return;
                     }
                     // Uses the same ten-thousands × 100 scaling as vehicle damage, taking the sum
-                    // insured from glassCoefficientBox.
-                    theftStandard = Math.Round(Convert.ToDouble(dataTable.Rows[0]["盗抢险基本保费"].ToString()) + Convert.ToDouble(this.glassCoefficientBox.Text.Trim()) * Convert.ToDouble(dataTable.Rows[0]["盗抢险费率"].ToString()) * 100, 2);
+                    // insured from theftCoefficientBox.
+                    theftStandard = Math.Round(Convert.ToDouble(dataTable.Rows[0]["盗抢险基本保费"].ToString()) + Convert.ToDouble(this.theftCoefficientBox.Text.Trim()) * Convert.ToDouble(dataTable.Rows[0]["盗抢险费率"].ToString()) * 100, 2);
                     theftActual = theftStandard;
-                    this.glassStandardBox.Text = theftStandard.ToString();
+                    this.theftStandardBox.Text = theftStandard.ToString();
                     this.result[2, 0] = "盗抢险";
-                    this.result[2, 1] = "保额:" + this.glassCoefficientBox.Text + ((this.glassNumeric.Value != 0) ? ("<br>用户调整:" + this.glassNumeric.Value.ToString() + "%") : "");
-                    this.result[2, 2] = "标准保费:" + theftStandard.ToString() + " = (基础保费[" + dataTable.Rows[0]["盗抢险基本保费"].ToString() + "] + 保额:10000*" + this.glassCoefficientBox.Text + " * 费率[" + dataTable.Rows[0]["盗抢险费率"].ToString() + "]/100) ";
+                    this.result[2, 1] = "保额:" + this.theftCoefficientBox.Text + ((this.theftNumeric.Value != 0) ? ("<br>用户调整:" + this.theftNumeric.Value.ToString() + "%") : "");
+                    this.result[2, 2] = "标准保费:" + theftStandard.ToString() + " = (基础保费[" + dataTable.Rows[0]["盗抢险基本保费"].ToString() + "] + 保额:10000*" + this.theftCoefficientBox.Text + " * 费率[" + dataTable.Rows[0]["盗抢险费率"].ToString() + "]/100) ";
                     this.result[2, 3] = "标准保费:" + theftStandard.ToString();
                 }
 
@@ -356,13 +356,13 @@ namespace AutoInsurancePremium
                 if (this.GlassBreakageCheck.Checked)
                 {
                     hasGlass = 1;
-                    this.waterDamageStandardBox.Text = "";
-                    this.waterDamageActualBox.Text = "";
+                    this.glassBreakageStandardBox.Text = "";
+                    this.glassBreakageActualBox.Text = "";
                     this.result[5, 0] = "玻璃单独破碎险";
-                    this.result[5, 1] = "玻璃类别:" + this.waterDamageCategoryBox.Text + ((this.udp_blddpsx.Value != 0) ? ("<br>用户调整:" + this.udp_blddpsx.Value.ToString() + "%") : "");
+                    this.result[5, 1] = "玻璃类别:" + this.glassBreakageCategoryBox.Text + ((this.udp_blddpsx.Value != 0) ? ("<br>用户调整:" + this.udp_blddpsx.Value.ToString() + "%") : "");
                     // Index 0 of the category box picks the domestic glass rate, and any other
                     // index picks the imported rate.
-                    if (this.waterDamageCategoryBox.SelectedIndex == 0)
+                    if (this.glassBreakageCategoryBox.SelectedIndex == 0)
                     {
                         glassStandard = 10000 * newCarPrice * Convert.ToDouble(dataTable.Rows[0]["玻璃破碎国产"].ToString()) / 100;
                         glassStandard = Math.Round(glassStandard, 2);
@@ -375,7 +375,7 @@ namespace AutoInsurancePremium
                         this.result[5, 2] = "标准保费:" + glassStandard.ToString() + " = 新车购置价:10000*" + newCarPrice.ToString() + " * 进口玻璃费率[" + dataTable.Rows[0]["玻璃破碎进口"].ToString() + "]/100  ";
                     }
                     glassActual = glassStandard;
-                    this.waterDamageStandardBox.Text = glassStandard.ToString();
+                    this.glassBreakageStandardBox.Text = glassStandard.ToString();
                     this.result[5, 3] = "标准保费:" + glassStandard.ToString();
                 }
                 if (this.SelfIgnitionCheck.Checked)
@@ -476,13 +476,13 @@ namespace AutoInsurancePremium
                     equipmentTheftActual = equipmentTheftStandard;
                     this.nonMotorLiabilityStandardBox.Text = equipmentTheftStandard.ToString();
                 }
-                if (this.driverLiabilityCheck.Checked)
+                if (this.mentalDamageCheck.Checked)
                 {
                     hasMentalDamage = 1;
-                    this.driverLiabilityStandardBox.Text = "";
-                    this.driverLiabilityActualBox.Text = "";
+                    this.mentalDamageStandardBox.Text = "";
+                    this.mentalDamageActualBox.Text = "";
                     this.result[10, 0] = "精神损害抚慰金责任险";
-                    this.result[10, 1] = "保额:" + this.driverLiabilityCoefficientBox.Text + ((this.driverLiabilityNumeric.Value != 0) ? ("<br>;用户调整:" + this.driverLiabilityNumeric.Value.ToString() + "%") : "");
+                    this.result[10, 1] = "保额:" + this.mentalDamageCoefficientBox.Text + ((this.mentalDamageNumeric.Value != 0) ? ("<br>;用户调整:" + this.mentalDamageNumeric.Value.ToString() + "%") : "");
                     // The rate row depends on which main liability covers are also selected: both,
                     // third-party only, or seat only. If neither is selected, it falls back to the
                     // third-party-only row.
@@ -504,19 +504,19 @@ namespace AutoInsurancePremium
                     this.dbfun.DbOperation(mentalSql, out mentalTable, out ok, 1);
                     if (ok && mentalTable != null && mentalTable.Rows.Count > 0)
                     {
-                        mentalDamageStandard = Math.Round(Convert.ToDouble(mentalTable.Rows[0]["赔偿限额" + this.driverLiabilityCoefficientBox.Text]), 2);
+                        mentalDamageStandard = Math.Round(Convert.ToDouble(mentalTable.Rows[0]["赔偿限额" + this.mentalDamageCoefficientBox.Text]), 2);
                     }
                     else mentalDamageStandard = 0;
                     this.result[10, 2] = "标准保费:" + mentalDamageStandard.ToString();
                     this.result[10, 3] = "标准保费:" + mentalDamageStandard.ToString();
                     mentalDamageActual = mentalDamageStandard;
-                    this.driverLiabilityStandardBox.Text = mentalDamageStandard.ToString();
+                    this.mentalDamageStandardBox.Text = mentalDamageStandard.ToString();
                 }
                 if (this.EquipmentLossCheck.Checked)
                 {
                     hasNewEquipment = 1;
-                    this.bodyScratchStandardBox.Text = "";
-                    this.bodyScratchActualBox.Text = "";
+                    this.equipmentLossStandardBox.Text = "";
+                    this.equipmentLossActualBox.Text = "";
                     // The new equipment premium uses the vehicle damage rate row, so vehicle
                     // damage must be selected and must have loaded a rate first.
                     if (!this.VehicleDamageCheck.Checked || dataTableCsx == null || dataTableCsx.Rows.Count < 1)
@@ -535,17 +535,17 @@ namespace AutoInsurancePremium
                     double ratesbssx = Convert.ToDouble(dataTableCsx.Rows[0]["费率"]) / 100;
                     newEquipmentStandard = Math.Round((valued * ratesbssx), 2);
                     newEquipmentActual = newEquipmentStandard;
-                    this.bodyScratchStandardBox.Text = newEquipmentStandard.ToString();
+                    this.equipmentLossStandardBox.Text = newEquipmentStandard.ToString();
                     this.result[11, 0] = "新增设备损失险";
-                    this.result[11, 1] = "新设备实际价:" + this.EquipmentLossAmountBox.Text + ((this.bodyScratchNumeric.Value != 0) ? ("<br>用户调整:" + this.bodyScratchNumeric.Value.ToString() + "%") : "");
+                    this.result[11, 1] = "新设备实际价:" + this.EquipmentLossAmountBox.Text + ((this.equipmentLossNumeric.Value != 0) ? ("<br>用户调整:" + this.equipmentLossNumeric.Value.ToString() + "%") : "");
                     this.result[11, 2] = "标准保费:" + newEquipmentStandard.ToString() + " = 新设备实际价:" + this.EquipmentLossAmountBox.Text + " * 车损险当前费率:" + ratesbssx.ToString();
                     this.result[11, 3] = "标准保费:" + newEquipmentStandard.ToString();
                 }
                 if (this.CargoLiabilityCheck.Checked)
                 {
                     hasCargo = 1;
-                    this.passengerLiabilityStandardBox.Text = "";
-                    this.passengerLiabilityActualBox.Text = "";
+                    this.cargoLiabilityStandardBox.Text = "";
+                    this.cargoLiabilityActualBox.Text = "";
                     if (this.CargoAmountBox.Text.Trim() == "")
                     {
                         MessageBox.Show("请输入车上货物责任险责任限额!", "车上货物责任险提示");
@@ -554,9 +554,9 @@ namespace AutoInsurancePremium
                     double resent = Convert.ToDouble(this.CargoAmountBox.Text.Trim());
                     cargoStandard = Math.Round(Convert.ToDouble(resent * Convert.ToDouble(dataTable.Rows[0]["车上货物责任险"])) / 100, 2);
                     cargoActual = cargoStandard;
-                    this.passengerLiabilityStandardBox.Text = cargoStandard.ToString();
+                    this.cargoLiabilityStandardBox.Text = cargoStandard.ToString();
                     this.result[12, 0] = "车上货物责任险";
-                    this.result[12, 1] = "责任限额:" + this.CargoAmountBox.Text + ((this.passengerLiabilityNumeric.Value != 0) ? ("<br>用户调整:" + this.passengerLiabilityNumeric.Value.ToString() + "%") : "");
+                    this.result[12, 1] = "责任限额:" + this.CargoAmountBox.Text + ((this.cargoLiabilityNumeric.Value != 0) ? ("<br>用户调整:" + this.cargoLiabilityNumeric.Value.ToString() + "%") : "");
                     this.result[12, 2] = "标准保费:" + cargoStandard.ToString() + " = ( 责任限额:" + this.CargoAmountBox.Text + ") * 费率["
                         + dataTable.Rows[0]["车上货物责任险"].ToString() + "]/100 ) ";
                     this.result[12, 3] = "标准保费:" + cargoStandard.ToString();
@@ -594,64 +594,64 @@ namespace AutoInsurancePremium
                     this.result[14, 1] = ((this.udp_clddshx.Value != 0) ? ("<br>用户调整:" + this.udp_clddshx.Value.ToString() + "%") : "");
                     this.result[14, 2] = "标准保费:" + wheelStandard.ToString() + " = 新车购置价:10000*" + newCarPrice.ToString() + " * 费率[" + dataTable.Rows[0]["车轮单独损坏险"].ToString() + "]/100  ";
                 }
-                if (this.specialVehicleEquipmentCheck.Checked)
+                if (this.specialVehicleExtensionCheck.Checked)
                 {
                     hasSpecialExt = 1;
-                    this.specialVehicleEquipmentStandardBox.Text = "";
-                    this.specialVehicleEquipmentActualBox.Text = "";
+                    this.specialVehicleExtensionStandardBox.Text = "";
+                    this.specialVehicleExtensionActualBox.Text = "";
                     // This cover is priced only for seat code 21. Any other code leaves the
                     // premium at 0, while the has-flag stays 1.
                     if (zw == 21)
                     {
                         this.result[15, 0] = "特种车辆损失扩展险";
-                        // Checking that theftStandardBox has text makes sure the vehicle damage
+                        // Checking that vehicleDamageStandardBox has text makes sure the vehicle damage
                         // block above actually ran and wrote its standard premium into that box.
-                        if (!this.VehicleDamageCheck.Checked || this.theftStandardBox.Text == "")
+                        if (!this.VehicleDamageCheck.Checked || this.vehicleDamageStandardBox.Text == "")
                         {
                             MessageBox.Show("需先计算车损险才能计算特种车辆损失扩展险", "特种车辆损失扩展险提示");
                             return;
                         }
                         specialExtStandard = Math.Round(vehicleDamageStandard * Convert.ToDouble(dataTable.Rows[0]["特种车辆损失扩展险"]) / 100, 2);
-                        this.result[15, 1] = ((this.specialVehicleEquipmentNumeric.Value != 0) ? ("<br>用户调整:" + this.specialVehicleEquipmentNumeric.Value.ToString() + "%") : "");
+                        this.result[15, 1] = ((this.specialVehicleExtensionNumeric.Value != 0) ? ("<br>用户调整:" + this.specialVehicleExtensionNumeric.Value.ToString() + "%") : "");
                         this.result[15, 2] = "标准保费:" + specialExtStandard.ToString() + " = 车损险标准保费:" + vehicleDamageStandard.ToString() + " * 费率[" + dataTable.Rows[0]["特种车辆损失扩展险"].ToString() + "]/100  ";
                     }
                     else
                     {
                         specialExtStandard = 0;
                     }
-                    this.specialVehicleEquipmentStandardBox.Text = specialExtStandard.ToString();
+                    this.specialVehicleExtensionStandardBox.Text = specialExtStandard.ToString();
                 }
-                if (this.specialVehicleBodyCheck.Checked)
+                if (this.specialVehicleEquipmentCheck.Checked)
                 {
                     hasSpecialEquipment = 1;
-                    this.specialVehicleBodyStandardBox.Text = "";
-                    this.specialVehicleBodyActualBox.Text = "";
+                    this.specialVehicleEquipmentStandardBox.Text = "";
+                    this.specialVehicleEquipmentActualBox.Text = "";
                     // This is priced only for the two special-vehicle use codes. Others give 0,
                     // and the flag is still set.
                     if (useNature == "fyytzc" || useNature == "yytzc")
                     {
                         this.result[16, 0] = "特种车固定机具设备损失险";
 
-                        if (!this.VehicleDamageCheck.Checked || this.theftStandardBox.Text == "")
+                        if (!this.VehicleDamageCheck.Checked || this.vehicleDamageStandardBox.Text == "")
                         {
                             MessageBox.Show("需先计算车损险才能计算特种车辆损失扩展险", "特种车辆损失扩展险提示");
                             return;
                         }
                         specialEquipmentStandard = Math.Round(vehicleDamageStandard * Convert.ToDouble(dataTable.Rows[0]["特种车设备损失险"]) / 100, 2);
-                        this.result[16, 1] = ((this.specialVehicleBodyNumeric.Value != 0) ? ("<br>用户调整:" + this.specialVehicleBodyNumeric.Value.ToString() + "%") : "");
+                        this.result[16, 1] = ((this.specialVehicleEquipmentNumeric.Value != 0) ? ("<br>用户调整:" + this.specialVehicleEquipmentNumeric.Value.ToString() + "%") : "");
                         this.result[16, 2] = "标准保费:" + specialEquipmentStandard.ToString() + " = 车损险标准保费:" + vehicleDamageStandard.ToString() + " * 费率[" + dataTable.Rows[0]["特种车设备损失险"].ToString() + "]/100  ";
                     }
                     else
                     {
                         specialEquipmentStandard = 0;
                     }
-                    this.specialVehicleBodyStandardBox.Text = specialEquipmentStandard.ToString();
+                    this.specialVehicleEquipmentStandardBox.Text = specialEquipmentStandard.ToString();
                 }
-                if (this.windowGlassLiabilityCheck.Checked)
+                if (this.dutyFreeLiabilityCheck.Checked)
                 {
                     hasDutyFree = 1;
-                    this.windowGlassLiabilityStandardBox.Text = "";
-                    this.windowGlassLiabilityActualBox.Text = "";
+                    this.dutyFreeLiabilityStandardBox.Text = "";
+                    this.dutyFreeLiabilityActualBox.Text = "";
                     if (!this.TheftCheck.Checked)
                     {
                         MessageBox.Show("必须选择盗抢险才能计算免税车辆关税责任险", "免税车辆关税责任险提示");
@@ -663,9 +663,9 @@ namespace AutoInsurancePremium
                     {
                         dutyFreeStandard = Math.Round(10000 * newCarPrice * Convert.ToDouble(dataTable.Rows[0]["免税车辆关税责任险"]) / 100, 2);
                         dutyFreeActual = dutyFreeStandard;
-                        this.windowGlassLiabilityStandardBox.Text = dutyFreeStandard.ToString();
+                        this.dutyFreeLiabilityStandardBox.Text = dutyFreeStandard.ToString();
                         this.result[17, 0] = "免税车辆关税责任险";
-                        this.result[17, 1] = ((this.windowGlassLiabilityNumeric.Value != 0) ? ("<br>用户调整:" + this.windowGlassLiabilityNumeric.Value.ToString() + "%") : "");
+                        this.result[17, 1] = ((this.dutyFreeLiabilityNumeric.Value != 0) ? ("<br>用户调整:" + this.dutyFreeLiabilityNumeric.Value.ToString() + "%") : "");
                         this.result[17, 2] = "标准保费:" + dutyFreeStandard.ToString() + " = 新车购置价:10000*"
                             + newCarPrice.ToString() + " * 费率[" + dataTable.Rows[0]["免税车辆关税责任险"].ToString() + "]/100  ";
                     }
@@ -673,7 +673,7 @@ namespace AutoInsurancePremium
                     {
                         dutyFreeStandard = 0;
                     }
-                    this.windowGlassLiabilityStandardBox.Text = dutyFreeStandard.ToString();
+                    this.dutyFreeLiabilityStandardBox.Text = dutyFreeStandard.ToString();
                 }
                 if (this.roadsideLiabilityCheck.Checked)
                 {
@@ -719,7 +719,7 @@ namespace AutoInsurancePremium
                 }
 
                 #region 特约 不计免赔
-                if (this.theftExemptionCheck.Checked)
+                if (this.vehicleDamageExemptionCheck.Checked)
                 {
                     if (!this.VehicleDamageCheck.Checked)
                     {
@@ -732,12 +732,12 @@ namespace AutoInsurancePremium
                     // there by hand is overwritten. The actual premium is worked out later from
                     // this spinner value.
                     double rate = Convert.ToDouble(dt_fl_te.Rows[0]["车损险不计免赔"]);
-                    this.theftExemptionNumeric.Value = Convert.ToDecimal(rate * 100);
+                    this.vehicleDamageExemptionNumeric.Value = Convert.ToDecimal(rate * 100);
                     damageExemptStandard = vehicleDamageStandard * rate;
                     this.result[19, 0] = "车损险不计免赔";
-                    this.result[19, 1] = "当前费率:" + this.theftExemptionNumeric.Value.ToString() + "%";
+                    this.result[19, 1] = "当前费率:" + this.vehicleDamageExemptionNumeric.Value.ToString() + "%";
                     this.result[19, 2] = "标准保费:" + damageExemptStandard.ToString();
-                    this.theftExemptionStandardBox.Text = damageExemptStandard.ToString();
+                    this.vehicleDamageExemptionStandardBox.Text = damageExemptStandard.ToString();
                     damageExemptActual = damageExemptStandard;
                 }
                 if (this.waterExemptionCheck.Checked)
@@ -774,7 +774,7 @@ namespace AutoInsurancePremium
                     this.passengerExemptionStandardBox.Text = seatExemptStandard.ToString();
                     seatExemptActual = seatExemptStandard;
                 }
-                if (this.windshieldExemptionCheck.Checked)
+                if (this.theftExemptionCheck.Checked)
                 {
                     if (!this.TheftCheck.Checked)
                     {
@@ -783,12 +783,12 @@ namespace AutoInsurancePremium
                     }
                     hasTheftExempt = 1;
                     double rate = Convert.ToDouble(dt_fl_te.Rows[0]["全车盗抢险不计免赔"]);
-                    this.windshieldExemptionNumeric.Value = Convert.ToDecimal(rate * 100);
+                    this.theftExemptionNumeric.Value = Convert.ToDecimal(rate * 100);
                     theftExemptStandard = rate * theftStandard;
                     this.result[22, 0] = "全车盗抢险不计免赔";
-                    this.result[22, 1] = "当前费率:" + this.windshieldExemptionNumeric.Value.ToString() + "%";
+                    this.result[22, 1] = "当前费率:" + this.theftExemptionNumeric.Value.ToString() + "%";
                     this.result[22, 2] = "标准保费:" + theftExemptStandard.ToString();
-                    this.windshieldExemptionStandardBox.Text = theftExemptStandard.ToString();
+                    this.theftExemptionStandardBox.Text = theftExemptStandard.ToString();
                     theftExemptActual = theftExemptStandard;
                 }
                 if (this.mirrorExemptionCheck.Checked)
@@ -818,7 +818,7 @@ namespace AutoInsurancePremium
                 // Their premiums stay at 0.
                 if (useNature != "mtc" && useNature != "tlj")
                 {
-                    if (this.driverSeatbeltCheck.Checked)
+                    if (this.holidayAreaCheck.Checked)
                     {
                         if ((useNature == "jtzy" || useNature == "dzjg" || useNature == "qyfyy") && this.cmb_行驶区域.Text == "省内" && hasDamage + hasThirdParty + hasSeat + hasTheft >= 1)
                         {
@@ -829,7 +829,7 @@ namespace AutoInsurancePremium
                             this.result[24, 0] = "节假日行驶区域扩展";
                             this.result[24, 1] = "费率:" + holidayAreaStandard;
                             this.result[24, 2] = "标准保费:" + holidayAreaStandard.ToString();
-                            this.driverSeatbeltStandardBox.Text = holidayAreaStandard.ToString();
+                            this.holidayAreaStandardBox.Text = holidayAreaStandard.ToString();
                             holidayAreaActual = holidayAreaStandard;
                         }
                         else
@@ -970,9 +970,9 @@ namespace AutoInsurancePremium
                     if (this.returnTrainTowingCheck.Checked)
                     {
                         // The clause is offered only if the new price box still equals
-                        // theftCoefficientBox, together with the other conditions. The rate column
+                        // vehicleDamageCoefficientBox, together with the other conditions. The rate column
                         // name ends in the text of returnTrainTowingBox.
-                        if (hasDamage == 1 && zw >= 10 && zw < 20 && this.NewVehiclePriceBox.Text == this.theftCoefficientBox.Text &&
+                        if (hasDamage == 1 && zw >= 10 && zw < 20 && this.NewVehiclePriceBox.Text == this.vehicleDamageCoefficientBox.Text &&
                             months <= 24 && (useNature == "jtzy" || useNature == "dzjg" || useNature == "qyfyy"))
                         {
                             hasNewCar = 1;
@@ -1018,13 +1018,13 @@ namespace AutoInsurancePremium
                         {
                             hasRepairPeriod = 1;
                             double rate = Convert.ToDouble(dt_fl_te.Rows[0]["修理期间费用补偿特约条款"]) / 100;
-                            this.rescueExpenseTowingNumeric.Value = Convert.ToDecimal(rate * 100);
+                            this.repairPeriodExpenseNumeric.Value = Convert.ToDecimal(rate * 100);
                             // Premium = rate × number of days × daily amount. Example: 0.1 × 10
                             // days × 200 = 200.
                             repairPeriodStandard = Math.Round(rate * Convert.ToDouble(this.RepairDaysBox.Text) * Convert.ToDouble(this.tb_daymoney_xlqjfybctytk.Text), 2);
                             repairPeriodActual = repairPeriodStandard;
                             this.result[31, 0] = "修理期间费用补偿特约条款";
-                            this.result[31, 1] = "费率:" + this.rescueExpenseTowingNumeric.Value.ToString();
+                            this.result[31, 1] = "费率:" + this.repairPeriodExpenseNumeric.Value.ToString();
                             this.result[31, 2] = "标准保费:" + repairPeriodStandard.ToString();
                         }
                         else
@@ -1032,19 +1032,19 @@ namespace AutoInsurancePremium
                             repairPeriodStandard = 0;
                             repairPeriodActual = 0;
                         }
-                        this.rescueExpenseTowingStandardBox.Text = repairPeriodStandard.ToString();
+                        this.repairPeriodExpenseStandardBox.Text = repairPeriodStandard.ToString();
                     }
-                    if (this.autoTheftTowingCheck.Checked)
+                    if (this.designatedShopCheck.Checked)
                     {
                         if (hasDamage == 1)
                         {
                             hasDesignatedShop = 1;
                             double rate = Convert.ToDouble(dt_fl_te.Rows[0]["指定专修厂特约条款"]) / 100;
-                            this.autoTheftTowingNumeric.Value = Convert.ToDecimal(rate * 100);
+                            this.designatedShopNumeric.Value = Convert.ToDecimal(rate * 100);
                             designatedShopStandard = Math.Round(vehicleDamageStandard * rate, 2);
                             designatedShopActual = designatedShopStandard;
                             this.result[32, 0] = "指定专修厂特约条款";
-                            this.result[32, 1] = "费率:" + this.autoTheftTowingNumeric.Value.ToString();
+                            this.result[32, 1] = "费率:" + this.designatedShopNumeric.Value.ToString();
                             this.result[32, 2] = "标准保费:" + designatedShopStandard.ToString();
                         }
                         else
@@ -1052,7 +1052,7 @@ namespace AutoInsurancePremium
                             designatedShopStandard = 0;
                             designatedShopActual = 0;
                         }
-                        this.autoTheftTowingStandardBox.Text = designatedShopStandard.ToString();
+                        this.designatedShopStandardBox.Text = designatedShopStandard.ToString();
                     }
                     if (this.environmentTowingCheck.Checked)
                     {
@@ -1171,10 +1171,10 @@ namespace AutoInsurancePremium
                     // Actual = standard × coefficient × (1 + adjustment%). Example: 1700 × 0.855 ×
                     // 1.05 = 1526.18. The adjustment is worked out in decimal and then turned into
                     // a double.
-                    vehicleDamageActual = Math.Round(vehicleDamageStandard * coefficient * Convert.ToDouble(this.theftNumeric.Value / 100 + 1), 2);
-                    this.theftActualBox.Text = vehicleDamageActual.ToString();
+                    vehicleDamageActual = Math.Round(vehicleDamageStandard * coefficient * Convert.ToDouble(this.vehicleDamageNumeric.Value / 100 + 1), 2);
+                    this.vehicleDamageActualBox.Text = vehicleDamageActual.ToString();
                     this.result[0, 3] = "实交保费:" + vehicleDamageActual.ToString() + " = 标准保费:" + vehicleDamageStandard.ToString() + "*系数修正" + coefficient.ToString() + "*"
-                        + ((this.theftNumeric.Value != 0) ? (" * ( 1 + 用户调整:" + this.theftNumeric.Value.ToString() + "% )") : "");
+                        + ((this.vehicleDamageNumeric.Value != 0) ? (" * ( 1 + 用户调整:" + this.vehicleDamageNumeric.Value.ToString() + "% )") : "");
                 }
                 if (hasThirdParty == 1)
                 {
@@ -1183,8 +1183,8 @@ namespace AutoInsurancePremium
                 }
                 if (hasTheft == 1)
                 {
-                    theftActual = Math.Round(theftStandard * coefficient * Convert.ToDouble(this.glassNumeric.Value / 100 + 1), 2);
-                    this.glassActualBox.Text = theftActual.ToString();
+                    theftActual = Math.Round(theftStandard * coefficient * Convert.ToDouble(this.theftNumeric.Value / 100 + 1), 2);
+                    this.theftActualBox.Text = theftActual.ToString();
                 }
                 if (hasSeat == 1)
                 {
@@ -1204,7 +1204,7 @@ namespace AutoInsurancePremium
                 if (hasGlass == 1)
                 {
                     glassActual = Math.Round(glassStandard * coefficient * Convert.ToDouble(this.udp_blddpsx.Value / 100 + 1), 2);
-                    this.waterDamageActualBox.Text = glassActual.ToString();
+                    this.glassBreakageActualBox.Text = glassActual.ToString();
                 }
                 if (hasSelfIgnition == 1)
                 {
@@ -1228,18 +1228,18 @@ namespace AutoInsurancePremium
                 }
                 if (hasMentalDamage == 1)
                 {
-                    mentalDamageActual = Math.Round(mentalDamageStandard * coefficient * Convert.ToDouble(this.driverLiabilityNumeric.Value / 100 + 1), 2);
-                    this.driverLiabilityActualBox.Text = mentalDamageActual.ToString();
+                    mentalDamageActual = Math.Round(mentalDamageStandard * coefficient * Convert.ToDouble(this.mentalDamageNumeric.Value / 100 + 1), 2);
+                    this.mentalDamageActualBox.Text = mentalDamageActual.ToString();
                 }
                 if (hasNewEquipment == 1)
                 {
-                    newEquipmentActual = Math.Round(newEquipmentStandard * coefficient * Convert.ToDouble(this.bodyScratchNumeric.Value / 100 + 1), 2);
-                    this.bodyScratchActualBox.Text = newEquipmentActual.ToString();
+                    newEquipmentActual = Math.Round(newEquipmentStandard * coefficient * Convert.ToDouble(this.equipmentLossNumeric.Value / 100 + 1), 2);
+                    this.equipmentLossActualBox.Text = newEquipmentActual.ToString();
                 }
                 if (hasCargo == 1)
                 {
-                    cargoActual = Math.Round(cargoStandard * coefficient * Convert.ToDouble(this.passengerLiabilityNumeric.Value / 100 + 1), 2);
-                    this.passengerLiabilityActualBox.Text = cargoActual.ToString();
+                    cargoActual = Math.Round(cargoStandard * coefficient * Convert.ToDouble(this.cargoLiabilityNumeric.Value / 100 + 1), 2);
+                    this.cargoLiabilityActualBox.Text = cargoActual.ToString();
                 }
                 if (hasCarriedItems == 1)
                 {
@@ -1253,18 +1253,18 @@ namespace AutoInsurancePremium
                 }
                 if (hasSpecialExt == 1)
                 {
-                    specialExtActual = Math.Round(specialExtStandard * coefficient * Convert.ToDouble(this.specialVehicleEquipmentNumeric.Value / 100 + 1), 2);
-                    this.specialVehicleEquipmentActualBox.Text = specialExtActual.ToString();
+                    specialExtActual = Math.Round(specialExtStandard * coefficient * Convert.ToDouble(this.specialVehicleExtensionNumeric.Value / 100 + 1), 2);
+                    this.specialVehicleExtensionActualBox.Text = specialExtActual.ToString();
                 }
                 if (hasSpecialEquipment == 1)
                 {
-                    specialEquipmentActual = Math.Round(specialEquipmentStandard * coefficient * Convert.ToDouble(this.specialVehicleBodyNumeric.Value / 100 + 1), 2);
-                    this.specialVehicleBodyActualBox.Text = specialEquipmentActual.ToString();
+                    specialEquipmentActual = Math.Round(specialEquipmentStandard * coefficient * Convert.ToDouble(this.specialVehicleEquipmentNumeric.Value / 100 + 1), 2);
+                    this.specialVehicleEquipmentActualBox.Text = specialEquipmentActual.ToString();
                 }
                 if (hasDutyFree == 1)
                 {
-                    dutyFreeActual = Math.Round(dutyFreeStandard * coefficient * Convert.ToDouble(this.windowGlassLiabilityNumeric.Value / 100 + 1), 2);
-                    this.windowGlassLiabilityActualBox.Text = dutyFreeActual.ToString();
+                    dutyFreeActual = Math.Round(dutyFreeStandard * coefficient * Convert.ToDouble(this.dutyFreeLiabilityNumeric.Value / 100 + 1), 2);
+                    this.dutyFreeLiabilityActualBox.Text = dutyFreeActual.ToString();
                 }
                 if (hasRoadPollution == 1)
                 {
@@ -1283,8 +1283,8 @@ namespace AutoInsurancePremium
                     // Waivers are taken from the adjusted actual premium of their base cover times
                     // the spinner percentage. They are not multiplied by the coefficient again,
                     // because the base already includes it.
-                    damageExemptActual = Math.Round(vehicleDamageActual * Convert.ToDouble(this.theftExemptionNumeric.Value / 100), 2);
-                    this.theftExemptionActualBox.Text = damageExemptActual.ToString();
+                    damageExemptActual = Math.Round(vehicleDamageActual * Convert.ToDouble(this.vehicleDamageExemptionNumeric.Value / 100), 2);
+                    this.vehicleDamageExemptionActualBox.Text = damageExemptActual.ToString();
                 }
                 if (hasThirdPartyExempt == 1)
                 {
@@ -1298,8 +1298,8 @@ namespace AutoInsurancePremium
                 }
                 if (hasTheftExempt == 1)
                 {
-                    theftExemptActual = Math.Round(theftActual * Convert.ToDouble(this.windshieldExemptionNumeric.Value / 100), 2);
-                    this.windshieldExemptionActualBox.Text = theftExemptActual.ToString();
+                    theftExemptActual = Math.Round(theftActual * Convert.ToDouble(this.theftExemptionNumeric.Value / 100), 2);
+                    this.theftExemptionActualBox.Text = theftExemptActual.ToString();
                 }
                 if (hasAddOnExempt == 1)
                 {
@@ -1310,7 +1310,7 @@ namespace AutoInsurancePremium
                 if (hasHolidayArea == 1)
                 {
                     holidayAreaActual = Math.Round(holidayAreaStandard * coefficient, 2);
-                    this.driverSeatbeltActualBox.Text = holidayAreaActual.ToString();
+                    this.holidayAreaActualBox.Text = holidayAreaActual.ToString();
                 }
                 if (hasDeductible == 1)
                 {
@@ -1345,14 +1345,14 @@ namespace AutoInsurancePremium
                 if (hasRepairPeriod == 1)
                 {
                     repairPeriodActual = Math.Round(repairPeriodStandard * coefficient, 2);
-                    this.rescueExpenseTowingActualBox.Text = repairPeriodActual.ToString();
+                    this.repairPeriodExpenseActualBox.Text = repairPeriodActual.ToString();
                 }
                 if (hasDesignatedShop == 1)
                 {
                     // These two clauses are based on the standard vehicle damage premium, not the
                     // actual one, so the coefficient does not affect them.
-                    designatedShopActual = Math.Round(vehicleDamageStandard * Convert.ToDouble(this.autoTheftTowingNumeric.Value / 100), 2);
-                    this.autoTheftTowingActualBox.Text = designatedShopActual.ToString();
+                    designatedShopActual = Math.Round(vehicleDamageStandard * Convert.ToDouble(this.designatedShopNumeric.Value / 100), 2);
+                    this.designatedShopActualBox.Text = designatedShopActual.ToString();
                 }
                 if (hasPartReplace == 1)
                 {

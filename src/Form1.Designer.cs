@@ -103,11 +103,11 @@ namespace AutoInsurancePremium
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.bodyScratchPanel = new System.Windows.Forms.Panel();
-			this.bodyScratchStandardBox = new System.Windows.Forms.TextBox();
-			this.bodyScratchActualBox = new System.Windows.Forms.TextBox();
+			this.EquipmentLossPanel = new System.Windows.Forms.Panel();
+			this.equipmentLossStandardBox = new System.Windows.Forms.TextBox();
+			this.equipmentLossActualBox = new System.Windows.Forms.TextBox();
 			this.EquipmentLossAmountBox = new System.Windows.Forms.TextBox();
-			this.bodyScratchNumeric = new System.Windows.Forms.NumericUpDown();
+			this.equipmentLossNumeric = new System.Windows.Forms.NumericUpDown();
 			this.label10 = new System.Windows.Forms.Label();
 			this.thirdPartyLiabilityPanel = new System.Windows.Forms.Panel();
 			this.thirdPartyLiabilityStandardBox = new System.Windows.Forms.TextBox();
@@ -115,17 +115,17 @@ namespace AutoInsurancePremium
 			this.thirdPartyLiabilityCoefficientBox = new System.Windows.Forms.ComboBox();
 			this.thirdPartyLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
 			this.label6 = new System.Windows.Forms.Label();
-			this.theftPanel = new System.Windows.Forms.Panel();
+			this.VehicleDamagePanel = new System.Windows.Forms.Panel();
+			this.vehicleDamageStandardBox = new System.Windows.Forms.TextBox();
+			this.vehicleDamageActualBox = new System.Windows.Forms.TextBox();
+			this.vehicleDamageNumeric = new System.Windows.Forms.NumericUpDown();
+			this.vehicleDamageCoefficientBox = new System.Windows.Forms.TextBox();
+			this.label17 = new System.Windows.Forms.Label();
+			this.TheftPanel = new System.Windows.Forms.Panel();
 			this.theftStandardBox = new System.Windows.Forms.TextBox();
 			this.theftActualBox = new System.Windows.Forms.TextBox();
-			this.theftNumeric = new System.Windows.Forms.NumericUpDown();
 			this.theftCoefficientBox = new System.Windows.Forms.TextBox();
-			this.label17 = new System.Windows.Forms.Label();
-			this.glassPanel = new System.Windows.Forms.Panel();
-			this.glassStandardBox = new System.Windows.Forms.TextBox();
-			this.glassActualBox = new System.Windows.Forms.TextBox();
-			this.glassCoefficientBox = new System.Windows.Forms.TextBox();
-			this.glassNumeric = new System.Windows.Forms.NumericUpDown();
+			this.theftNumeric = new System.Windows.Forms.NumericUpDown();
 			this.label18 = new System.Windows.Forms.Label();
 			this.driverPassengerSeatPanel = new System.Windows.Forms.Panel();
 			this.driverPassengerSeatStandardBox = new System.Windows.Forms.TextBox();
@@ -140,12 +140,12 @@ namespace AutoInsurancePremium
 			this.passengerSeatActualBox = new System.Windows.Forms.TextBox();
 			this.DriverSeatCheck = new System.Windows.Forms.CheckBox();
 			this.PassengerSeatOptionCheck = new System.Windows.Forms.CheckBox();
-			this.waterDamagePanel = new System.Windows.Forms.Panel();
+			this.GlassBreakagePanel = new System.Windows.Forms.Panel();
 			this.udp_blddpsx = new System.Windows.Forms.NumericUpDown();
-			this.waterDamageStandardBox = new System.Windows.Forms.TextBox();
-			this.waterDamageActualBox = new System.Windows.Forms.TextBox();
+			this.glassBreakageStandardBox = new System.Windows.Forms.TextBox();
+			this.glassBreakageActualBox = new System.Windows.Forms.TextBox();
 			this.label25 = new System.Windows.Forms.Label();
-			this.waterDamageCategoryBox = new System.Windows.Forms.ComboBox();
+			this.glassBreakageCategoryBox = new System.Windows.Forms.ComboBox();
 			this.spontaneousCombustionPanel = new System.Windows.Forms.Panel();
 			this.spontaneousCombustionNumeric = new System.Windows.Forms.NumericUpDown();
 			this.spontaneousCombustionStandardBox = new System.Windows.Forms.TextBox();
@@ -182,18 +182,18 @@ namespace AutoInsurancePremium
 			this.nonMotorLiabilityStandardBox = new System.Windows.Forms.TextBox();
 			this.nonMotorLiabilityActualBox = new System.Windows.Forms.TextBox();
 			this.nonMotorLiabilityCoefficientBox = new System.Windows.Forms.ComboBox();
-			this.driverLiabilityCheck = new System.Windows.Forms.CheckBox();
-			this.driverLiabilityPanel = new System.Windows.Forms.Panel();
-			this.driverLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
-			this.driverLiabilityStandardBox = new System.Windows.Forms.TextBox();
-			this.driverLiabilityActualBox = new System.Windows.Forms.TextBox();
-			this.driverLiabilityCoefficientBox = new System.Windows.Forms.ComboBox();
+			this.mentalDamageCheck = new System.Windows.Forms.CheckBox();
+			this.mentalDamagePanel = new System.Windows.Forms.Panel();
+			this.mentalDamageNumeric = new System.Windows.Forms.NumericUpDown();
+			this.mentalDamageStandardBox = new System.Windows.Forms.TextBox();
+			this.mentalDamageActualBox = new System.Windows.Forms.TextBox();
+			this.mentalDamageCoefficientBox = new System.Windows.Forms.ComboBox();
 			this.CargoLiabilityCheck = new System.Windows.Forms.CheckBox();
-			this.passengerLiabilityPanel = new System.Windows.Forms.Panel();
-			this.passengerLiabilityStandardBox = new System.Windows.Forms.TextBox();
-			this.passengerLiabilityActualBox = new System.Windows.Forms.TextBox();
+			this.CargoLiabilityPanel = new System.Windows.Forms.Panel();
+			this.cargoLiabilityStandardBox = new System.Windows.Forms.TextBox();
+			this.cargoLiabilityActualBox = new System.Windows.Forms.TextBox();
 			this.CargoAmountBox = new System.Windows.Forms.TextBox();
-			this.passengerLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
+			this.cargoLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
 			this.CarriedItemsCheck = new System.Windows.Forms.CheckBox();
 			this.specialCargoPanel = new System.Windows.Forms.Panel();
 			this.specialCargoStandardBox = new System.Windows.Forms.TextBox();
@@ -205,21 +205,21 @@ namespace AutoInsurancePremium
 			this.scratchWithoutTraceStandardBox = new System.Windows.Forms.TextBox();
 			this.scratchWithoutTraceActualBox = new System.Windows.Forms.TextBox();
 			this.scratchWithoutTraceCheck = new System.Windows.Forms.CheckBox();
+			this.specialVehicleExtensionCheck = new System.Windows.Forms.CheckBox();
+			this.specialVehicleExtensionPanel = new System.Windows.Forms.Panel();
+			this.specialVehicleExtensionNumeric = new System.Windows.Forms.NumericUpDown();
+			this.specialVehicleExtensionStandardBox = new System.Windows.Forms.TextBox();
+			this.specialVehicleExtensionActualBox = new System.Windows.Forms.TextBox();
 			this.specialVehicleEquipmentCheck = new System.Windows.Forms.CheckBox();
 			this.specialVehicleEquipmentPanel = new System.Windows.Forms.Panel();
 			this.specialVehicleEquipmentNumeric = new System.Windows.Forms.NumericUpDown();
 			this.specialVehicleEquipmentStandardBox = new System.Windows.Forms.TextBox();
 			this.specialVehicleEquipmentActualBox = new System.Windows.Forms.TextBox();
-			this.specialVehicleBodyCheck = new System.Windows.Forms.CheckBox();
-			this.specialVehicleBodyPanel = new System.Windows.Forms.Panel();
-			this.specialVehicleBodyNumeric = new System.Windows.Forms.NumericUpDown();
-			this.specialVehicleBodyStandardBox = new System.Windows.Forms.TextBox();
-			this.specialVehicleBodyActualBox = new System.Windows.Forms.TextBox();
-			this.windowGlassLiabilityPanel = new System.Windows.Forms.Panel();
-			this.windowGlassLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
-			this.windowGlassLiabilityStandardBox = new System.Windows.Forms.TextBox();
-			this.windowGlassLiabilityActualBox = new System.Windows.Forms.TextBox();
-			this.windowGlassLiabilityCheck = new System.Windows.Forms.CheckBox();
+			this.dutyFreeLiabilityPanel = new System.Windows.Forms.Panel();
+			this.dutyFreeLiabilityNumeric = new System.Windows.Forms.NumericUpDown();
+			this.dutyFreeLiabilityStandardBox = new System.Windows.Forms.TextBox();
+			this.dutyFreeLiabilityActualBox = new System.Windows.Forms.TextBox();
+			this.dutyFreeLiabilityCheck = new System.Windows.Forms.CheckBox();
 			this.roadsideLiabilityCheck = new System.Windows.Forms.CheckBox();
 			this.roadsideLiabilityPanel = new System.Windows.Forms.Panel();
 			this.roadsideLiabilityStandardBox = new System.Windows.Forms.TextBox();
@@ -239,42 +239,42 @@ namespace AutoInsurancePremium
 			this.label33 = new System.Windows.Forms.Label();
 			this.label34 = new System.Windows.Forms.Label();
 			this.label35 = new System.Windows.Forms.Label();
-			this.theftExemptionCheck = new System.Windows.Forms.CheckBox();
+			this.vehicleDamageExemptionCheck = new System.Windows.Forms.CheckBox();
 			this.waterExemptionCheck = new System.Windows.Forms.CheckBox();
 			this.passengerExemptionPanel = new System.Windows.Forms.Panel();
 			this.passengerExemptionNumeric = new System.Windows.Forms.NumericUpDown();
 			this.passengerExemptionStandardBox = new System.Windows.Forms.TextBox();
 			this.passengerExemptionActualBox = new System.Windows.Forms.TextBox();
 			this.passengerExemptionCheck = new System.Windows.Forms.CheckBox();
-			this.windshieldExemptionCheck = new System.Windows.Forms.CheckBox();
-			this.windshieldExemptionPanel = new System.Windows.Forms.Panel();
-			this.windshieldExemptionNumeric = new System.Windows.Forms.NumericUpDown();
-			this.windshieldExemptionStandardBox = new System.Windows.Forms.TextBox();
-			this.windshieldExemptionActualBox = new System.Windows.Forms.TextBox();
+			this.theftExemptionCheck = new System.Windows.Forms.CheckBox();
+			this.theftExemptionPanel = new System.Windows.Forms.Panel();
+			this.theftExemptionNumeric = new System.Windows.Forms.NumericUpDown();
+			this.theftExemptionStandardBox = new System.Windows.Forms.TextBox();
+			this.theftExemptionActualBox = new System.Windows.Forms.TextBox();
 			this.mirrorExemptionPanel = new System.Windows.Forms.Panel();
 			this.mirrorExemptionNumeric = new System.Windows.Forms.NumericUpDown();
 			this.mirrorExemptionStandardBox = new System.Windows.Forms.TextBox();
 			this.mirrorExemptionActualBox = new System.Windows.Forms.TextBox();
 			this.mirrorExemptionCheck = new System.Windows.Forms.CheckBox();
-			this.theftExemptionPanel = new System.Windows.Forms.Panel();
-			this.theftExemptionNumeric = new System.Windows.Forms.NumericUpDown();
-			this.theftExemptionStandardBox = new System.Windows.Forms.TextBox();
-			this.theftExemptionActualBox = new System.Windows.Forms.TextBox();
+			this.vehicleDamageExemptionPanel = new System.Windows.Forms.Panel();
+			this.vehicleDamageExemptionNumeric = new System.Windows.Forms.NumericUpDown();
+			this.vehicleDamageExemptionStandardBox = new System.Windows.Forms.TextBox();
+			this.vehicleDamageExemptionActualBox = new System.Windows.Forms.TextBox();
 			this.waterExemptionPanel = new System.Windows.Forms.Panel();
 			this.waterExemptionNumeric = new System.Windows.Forms.NumericUpDown();
 			this.waterExemptionStandardBox = new System.Windows.Forms.TextBox();
 			this.waterExemptionActualBox = new System.Windows.Forms.TextBox();
-			this.autoTheftTowingPanel = new System.Windows.Forms.Panel();
-			this.autoTheftTowingStandardBox = new System.Windows.Forms.TextBox();
-			this.autoTheftTowingActualBox = new System.Windows.Forms.TextBox();
-			this.autoTheftTowingNumeric = new System.Windows.Forms.NumericUpDown();
+			this.designatedShopPanel = new System.Windows.Forms.Panel();
+			this.designatedShopStandardBox = new System.Windows.Forms.TextBox();
+			this.designatedShopActualBox = new System.Windows.Forms.TextBox();
+			this.designatedShopNumeric = new System.Windows.Forms.NumericUpDown();
 			this.environmentTowingCheck = new System.Windows.Forms.CheckBox();
 			this.serviceAreaTowingPanel = new System.Windows.Forms.Panel();
 			this.serviceAreaTowingStandardBox = new System.Windows.Forms.TextBox();
 			this.serviceAreaTowingActualBox = new System.Windows.Forms.TextBox();
 			this.serviceAreaTowingBox = new System.Windows.Forms.ComboBox();
 			this.serviceAreaTowingNumeric = new System.Windows.Forms.NumericUpDown();
-			this.autoTheftTowingCheck = new System.Windows.Forms.CheckBox();
+			this.designatedShopCheck = new System.Windows.Forms.CheckBox();
 			this.RepairPeriodExpenseCheck = new System.Windows.Forms.CheckBox();
 			this.environmentTowingPanel = new System.Windows.Forms.Panel();
 			this.environmentTowingStandardBox = new System.Windows.Forms.TextBox();
@@ -286,12 +286,12 @@ namespace AutoInsurancePremium
 			this.accidentRescueTowingActualBox = new System.Windows.Forms.TextBox();
 			this.accidentRescueTowingCheck = new System.Windows.Forms.CheckBox();
 			this.serviceAreaTowingCheck = new System.Windows.Forms.CheckBox();
-			this.rescueExpenseTowingPanel = new System.Windows.Forms.Panel();
+			this.RepairPeriodExpensePanel = new System.Windows.Forms.Panel();
 			this.label36 = new System.Windows.Forms.Label();
-			this.rescueExpenseTowingStandardBox = new System.Windows.Forms.TextBox();
-			this.rescueExpenseTowingActualBox = new System.Windows.Forms.TextBox();
+			this.repairPeriodExpenseStandardBox = new System.Windows.Forms.TextBox();
+			this.repairPeriodExpenseActualBox = new System.Windows.Forms.TextBox();
 			this.tb_daymoney_xlqjfybctytk = new System.Windows.Forms.TextBox();
-			this.rescueExpenseTowingNumeric = new System.Windows.Forms.NumericUpDown();
+			this.repairPeriodExpenseNumeric = new System.Windows.Forms.NumericUpDown();
 			this.RepairDaysBox = new System.Windows.Forms.TextBox();
 			this.label37 = new System.Windows.Forms.Label();
 			this.returnTrainTowingPanel = new System.Windows.Forms.Panel();
@@ -305,9 +305,9 @@ namespace AutoInsurancePremium
 			this.fuelTowingStandardBox = new System.Windows.Forms.TextBox();
 			this.fuelTowingActualBox = new System.Windows.Forms.TextBox();
 			this.fuelTowingCheck = new System.Windows.Forms.CheckBox();
-			this.driverSeatbeltPanel = new System.Windows.Forms.Panel();
-			this.driverSeatbeltStandardBox = new System.Windows.Forms.TextBox();
-			this.driverSeatbeltActualBox = new System.Windows.Forms.TextBox();
+			this.holidayAreaPanel = new System.Windows.Forms.Panel();
+			this.holidayAreaStandardBox = new System.Windows.Forms.TextBox();
+			this.holidayAreaActualBox = new System.Windows.Forms.TextBox();
 			this.mirrorPlatePanel = new System.Windows.Forms.Panel();
 			this.mirrorPlateStandardBox = new System.Windows.Forms.TextBox();
 			this.mirrorPlateActualBox = new System.Windows.Forms.TextBox();
@@ -319,7 +319,7 @@ namespace AutoInsurancePremium
 			this.safetyDeviceTowingActualBox = new System.Windows.Forms.TextBox();
 			this.SeatBeltAmountBox = new System.Windows.Forms.TextBox();
 			this.safetyDeviceTowingNumeric = new System.Windows.Forms.NumericUpDown();
-			this.driverSeatbeltCheck = new System.Windows.Forms.CheckBox();
+			this.holidayAreaCheck = new System.Windows.Forms.CheckBox();
 			this.vehicleCompleteTowingPanel = new System.Windows.Forms.Panel();
 			this.vehicleCompleteTowingStandardBox = new System.Windows.Forms.TextBox();
 			this.vehicleCompleteTowingActualBox = new System.Windows.Forms.TextBox();
@@ -338,18 +338,18 @@ namespace AutoInsurancePremium
 			this.tabControl1.SuspendLayout();
 			this.tabPage1.SuspendLayout();
 			this.groupBox1.SuspendLayout();
-			this.bodyScratchPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.bodyScratchNumeric)).BeginInit();
+			this.EquipmentLossPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.equipmentLossNumeric)).BeginInit();
 			this.thirdPartyLiabilityPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.thirdPartyLiabilityNumeric)).BeginInit();
-			this.theftPanel.SuspendLayout();
+			this.VehicleDamagePanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.vehicleDamageNumeric)).BeginInit();
+			this.TheftPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theftNumeric)).BeginInit();
-			this.glassPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.glassNumeric)).BeginInit();
 			this.driverPassengerSeatPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csry_sj)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csry_ck)).BeginInit();
-			this.waterDamagePanel.SuspendLayout();
+			this.GlassBreakagePanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_blddpsx)).BeginInit();
 			this.spontaneousCombustionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.spontaneousCombustionNumeric)).BeginInit();
@@ -360,20 +360,20 @@ namespace AutoInsurancePremium
 			((System.ComponentModel.ISupportInitialize)(this.vehicleDamageAddOnNumeric)).BeginInit();
 			this.nonMotorLiabilityPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.nonMotorLiabilityNumeric)).BeginInit();
-			this.driverLiabilityPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.driverLiabilityNumeric)).BeginInit();
-			this.passengerLiabilityPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.passengerLiabilityNumeric)).BeginInit();
+			this.mentalDamagePanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.mentalDamageNumeric)).BeginInit();
+			this.CargoLiabilityPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.cargoLiabilityNumeric)).BeginInit();
 			this.specialCargoPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialCargoNumeric)).BeginInit();
 			this.scratchWithoutTraceCoverPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_clddshx)).BeginInit();
+			this.specialVehicleExtensionPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.specialVehicleExtensionNumeric)).BeginInit();
 			this.specialVehicleEquipmentPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialVehicleEquipmentNumeric)).BeginInit();
-			this.specialVehicleBodyPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.specialVehicleBodyNumeric)).BeginInit();
-			this.windowGlassLiabilityPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.windowGlassLiabilityNumeric)).BeginInit();
+			this.dutyFreeLiabilityPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.dutyFreeLiabilityNumeric)).BeginInit();
 			this.roadsideLiabilityPanel.SuspendLayout();
 			this.compulsoryPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.compulsoryNumeric)).BeginInit();
@@ -382,27 +382,27 @@ namespace AutoInsurancePremium
 			this.panel1.SuspendLayout();
 			this.passengerExemptionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.passengerExemptionNumeric)).BeginInit();
-			this.windshieldExemptionPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.windshieldExemptionNumeric)).BeginInit();
-			this.mirrorExemptionPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.mirrorExemptionNumeric)).BeginInit();
 			this.theftExemptionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theftExemptionNumeric)).BeginInit();
+			this.mirrorExemptionPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.mirrorExemptionNumeric)).BeginInit();
+			this.vehicleDamageExemptionPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.vehicleDamageExemptionNumeric)).BeginInit();
 			this.waterExemptionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.waterExemptionNumeric)).BeginInit();
-			this.autoTheftTowingPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.autoTheftTowingNumeric)).BeginInit();
+			this.designatedShopPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.designatedShopNumeric)).BeginInit();
 			this.serviceAreaTowingPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.serviceAreaTowingNumeric)).BeginInit();
 			this.environmentTowingPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.environmentTowingNumeric)).BeginInit();
 			this.accidentRescueTowingPanel.SuspendLayout();
-			this.rescueExpenseTowingPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.rescueExpenseTowingNumeric)).BeginInit();
+			this.RepairPeriodExpensePanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.repairPeriodExpenseNumeric)).BeginInit();
 			this.returnTrainTowingPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_ghxctytk)).BeginInit();
 			this.fuelTowingPanel.SuspendLayout();
-			this.driverSeatbeltPanel.SuspendLayout();
+			this.holidayAreaPanel.SuspendLayout();
 			this.mirrorPlatePanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csmpetytk)).BeginInit();
 			this.safetyDeviceTowingPanel.SuspendLayout();
@@ -1341,12 +1341,12 @@ namespace AutoInsurancePremium
 			// 
 			// groupBox1
 			// 
-			this.groupBox1.Controls.Add(this.bodyScratchPanel);
+			this.groupBox1.Controls.Add(this.EquipmentLossPanel);
 			this.groupBox1.Controls.Add(this.thirdPartyLiabilityPanel);
-			this.groupBox1.Controls.Add(this.theftPanel);
-			this.groupBox1.Controls.Add(this.glassPanel);
+			this.groupBox1.Controls.Add(this.VehicleDamagePanel);
+			this.groupBox1.Controls.Add(this.TheftPanel);
 			this.groupBox1.Controls.Add(this.driverPassengerSeatPanel);
-			this.groupBox1.Controls.Add(this.waterDamagePanel);
+			this.groupBox1.Controls.Add(this.GlassBreakagePanel);
 			this.groupBox1.Controls.Add(this.spontaneousCombustionPanel);
 			this.groupBox1.Controls.Add(this.panel19);
 			this.groupBox1.Controls.Add(this.VehicleDamageCheck);
@@ -1362,20 +1362,20 @@ namespace AutoInsurancePremium
 			this.groupBox1.Controls.Add(this.vehicleDamageAddOnCheck);
 			this.groupBox1.Controls.Add(this.nonMotorLiabilityCheck);
 			this.groupBox1.Controls.Add(this.nonMotorLiabilityPanel);
-			this.groupBox1.Controls.Add(this.driverLiabilityCheck);
-			this.groupBox1.Controls.Add(this.driverLiabilityPanel);
+			this.groupBox1.Controls.Add(this.mentalDamageCheck);
+			this.groupBox1.Controls.Add(this.mentalDamagePanel);
 			this.groupBox1.Controls.Add(this.CargoLiabilityCheck);
-			this.groupBox1.Controls.Add(this.passengerLiabilityPanel);
+			this.groupBox1.Controls.Add(this.CargoLiabilityPanel);
 			this.groupBox1.Controls.Add(this.CarriedItemsCheck);
 			this.groupBox1.Controls.Add(this.specialCargoPanel);
 			this.groupBox1.Controls.Add(this.scratchWithoutTraceCoverPanel);
 			this.groupBox1.Controls.Add(this.scratchWithoutTraceCheck);
+			this.groupBox1.Controls.Add(this.specialVehicleExtensionCheck);
+			this.groupBox1.Controls.Add(this.specialVehicleExtensionPanel);
 			this.groupBox1.Controls.Add(this.specialVehicleEquipmentCheck);
 			this.groupBox1.Controls.Add(this.specialVehicleEquipmentPanel);
-			this.groupBox1.Controls.Add(this.specialVehicleBodyCheck);
-			this.groupBox1.Controls.Add(this.specialVehicleBodyPanel);
-			this.groupBox1.Controls.Add(this.windowGlassLiabilityPanel);
-			this.groupBox1.Controls.Add(this.windowGlassLiabilityCheck);
+			this.groupBox1.Controls.Add(this.dutyFreeLiabilityPanel);
+			this.groupBox1.Controls.Add(this.dutyFreeLiabilityCheck);
 			this.groupBox1.Controls.Add(this.roadsideLiabilityCheck);
 			this.groupBox1.Controls.Add(this.roadsideLiabilityPanel);
 			this.groupBox1.Controls.Add(this.compulsoryCheck);
@@ -1387,38 +1387,38 @@ namespace AutoInsurancePremium
 			this.groupBox1.TabIndex = 1;
 			this.groupBox1.TabStop = false;
 			// 
-			// bodyScratchPanel
+			// EquipmentLossPanel
 			// 
-			this.bodyScratchPanel.Controls.Add(this.bodyScratchStandardBox);
-			this.bodyScratchPanel.Controls.Add(this.bodyScratchActualBox);
-			this.bodyScratchPanel.Controls.Add(this.EquipmentLossAmountBox);
-			this.bodyScratchPanel.Controls.Add(this.bodyScratchNumeric);
-			this.bodyScratchPanel.Controls.Add(this.label10);
-			this.bodyScratchPanel.Location = new System.Drawing.Point(164, 304);
-			this.bodyScratchPanel.Name = "EquipmentLossPanel";
-			this.bodyScratchPanel.Size = new System.Drawing.Size(344, 24);
-			this.bodyScratchPanel.TabIndex = 14;
-			this.bodyScratchPanel.Visible = false;
+			this.EquipmentLossPanel.Controls.Add(this.equipmentLossStandardBox);
+			this.EquipmentLossPanel.Controls.Add(this.equipmentLossActualBox);
+			this.EquipmentLossPanel.Controls.Add(this.EquipmentLossAmountBox);
+			this.EquipmentLossPanel.Controls.Add(this.equipmentLossNumeric);
+			this.EquipmentLossPanel.Controls.Add(this.label10);
+			this.EquipmentLossPanel.Location = new System.Drawing.Point(164, 304);
+			this.EquipmentLossPanel.Name = "EquipmentLossPanel";
+			this.EquipmentLossPanel.Size = new System.Drawing.Size(344, 24);
+			this.EquipmentLossPanel.TabIndex = 14;
+			this.EquipmentLossPanel.Visible = false;
 			// 
-			// bodyScratchStandardBox
+			// equipmentLossStandardBox
 			// 
-			this.bodyScratchStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.bodyScratchStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.bodyScratchStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.bodyScratchStandardBox.Name = "bodyScratchStandardBox";
-			this.bodyScratchStandardBox.ReadOnly = true;
-			this.bodyScratchStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.bodyScratchStandardBox.TabIndex = 16;
+			this.equipmentLossStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.equipmentLossStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.equipmentLossStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.equipmentLossStandardBox.Name = "equipmentLossStandardBox";
+			this.equipmentLossStandardBox.ReadOnly = true;
+			this.equipmentLossStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.equipmentLossStandardBox.TabIndex = 16;
 			// 
-			// bodyScratchActualBox
+			// equipmentLossActualBox
 			// 
-			this.bodyScratchActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.bodyScratchActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.bodyScratchActualBox.Location = new System.Drawing.Point(268, 0);
-			this.bodyScratchActualBox.Name = "bodyScratchActualBox";
-			this.bodyScratchActualBox.ReadOnly = true;
-			this.bodyScratchActualBox.Size = new System.Drawing.Size(64, 21);
-			this.bodyScratchActualBox.TabIndex = 14;
+			this.equipmentLossActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.equipmentLossActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.equipmentLossActualBox.Location = new System.Drawing.Point(268, 0);
+			this.equipmentLossActualBox.Name = "equipmentLossActualBox";
+			this.equipmentLossActualBox.ReadOnly = true;
+			this.equipmentLossActualBox.Size = new System.Drawing.Size(64, 21);
+			this.equipmentLossActualBox.TabIndex = 14;
 			// 
 			// EquipmentLossAmountBox
 			// 
@@ -1430,16 +1430,16 @@ namespace AutoInsurancePremium
 			this.EquipmentLossAmountBox.TabIndex = 15;
 			this.EquipmentLossAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
-			// bodyScratchNumeric
+			// equipmentLossNumeric
 			// 
-			this.bodyScratchNumeric.DecimalPlaces = 2;
-			this.bodyScratchNumeric.Location = new System.Drawing.Point(148, 0);
-			this.bodyScratchNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.bodyScratchNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.bodyScratchNumeric.Name = "bodyScratchNumeric";
-			this.bodyScratchNumeric.Size = new System.Drawing.Size(50, 21);
-			this.bodyScratchNumeric.TabIndex = 11;
-			this.bodyScratchNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.equipmentLossNumeric.DecimalPlaces = 2;
+			this.equipmentLossNumeric.Location = new System.Drawing.Point(148, 0);
+			this.equipmentLossNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.equipmentLossNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.equipmentLossNumeric.Name = "equipmentLossNumeric";
+			this.equipmentLossNumeric.Size = new System.Drawing.Size(50, 21);
+			this.equipmentLossNumeric.TabIndex = 11;
+			this.equipmentLossNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// label10
 			// 
@@ -1538,61 +1538,61 @@ namespace AutoInsurancePremium
 			this.label6.Text = "万元";
 			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// theftPanel
+			// VehicleDamagePanel
 			// 
-			this.theftPanel.Controls.Add(this.theftStandardBox);
-			this.theftPanel.Controls.Add(this.theftActualBox);
-			this.theftPanel.Controls.Add(this.theftNumeric);
-			this.theftPanel.Controls.Add(this.theftCoefficientBox);
-			this.theftPanel.Controls.Add(this.label17);
-			this.theftPanel.Location = new System.Drawing.Point(160, 32);
-			this.theftPanel.Name = "VehicleDamagePanel";
-			this.theftPanel.Size = new System.Drawing.Size(356, 28);
-			this.theftPanel.TabIndex = 9;
-			this.theftPanel.Visible = false;
+			this.VehicleDamagePanel.Controls.Add(this.vehicleDamageStandardBox);
+			this.VehicleDamagePanel.Controls.Add(this.vehicleDamageActualBox);
+			this.VehicleDamagePanel.Controls.Add(this.vehicleDamageNumeric);
+			this.VehicleDamagePanel.Controls.Add(this.vehicleDamageCoefficientBox);
+			this.VehicleDamagePanel.Controls.Add(this.label17);
+			this.VehicleDamagePanel.Location = new System.Drawing.Point(160, 32);
+			this.VehicleDamagePanel.Name = "VehicleDamagePanel";
+			this.VehicleDamagePanel.Size = new System.Drawing.Size(356, 28);
+			this.VehicleDamagePanel.TabIndex = 9;
+			this.VehicleDamagePanel.Visible = false;
 			// 
-			// theftStandardBox
+			// vehicleDamageStandardBox
 			// 
-			this.theftStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.theftStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.theftStandardBox.ForeColor = System.Drawing.Color.Black;
-			this.theftStandardBox.Location = new System.Drawing.Point(203, 1);
-			this.theftStandardBox.Name = "theftStandardBox";
-			this.theftStandardBox.ReadOnly = true;
-			this.theftStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.theftStandardBox.TabIndex = 16;
+			this.vehicleDamageStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.vehicleDamageStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.vehicleDamageStandardBox.ForeColor = System.Drawing.Color.Black;
+			this.vehicleDamageStandardBox.Location = new System.Drawing.Point(203, 1);
+			this.vehicleDamageStandardBox.Name = "vehicleDamageStandardBox";
+			this.vehicleDamageStandardBox.ReadOnly = true;
+			this.vehicleDamageStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.vehicleDamageStandardBox.TabIndex = 16;
 			// 
-			// theftActualBox
+			// vehicleDamageActualBox
 			// 
-			this.theftActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.theftActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.theftActualBox.ForeColor = System.Drawing.Color.Black;
-			this.theftActualBox.Location = new System.Drawing.Point(271, 1);
-			this.theftActualBox.Name = "theftActualBox";
-			this.theftActualBox.ReadOnly = true;
-			this.theftActualBox.Size = new System.Drawing.Size(64, 21);
-			this.theftActualBox.TabIndex = 14;
+			this.vehicleDamageActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.vehicleDamageActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.vehicleDamageActualBox.ForeColor = System.Drawing.Color.Black;
+			this.vehicleDamageActualBox.Location = new System.Drawing.Point(271, 1);
+			this.vehicleDamageActualBox.Name = "vehicleDamageActualBox";
+			this.vehicleDamageActualBox.ReadOnly = true;
+			this.vehicleDamageActualBox.Size = new System.Drawing.Size(64, 21);
+			this.vehicleDamageActualBox.TabIndex = 14;
 			// 
-			// theftNumeric
+			// vehicleDamageNumeric
 			// 
-			this.theftNumeric.DecimalPlaces = 2;
-			this.theftNumeric.Location = new System.Drawing.Point(150, 1);
-			this.theftNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.theftNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.theftNumeric.Name = "theftNumeric";
-			this.theftNumeric.Size = new System.Drawing.Size(50, 21);
-			this.theftNumeric.TabIndex = 11;
-			this.theftNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.vehicleDamageNumeric.DecimalPlaces = 2;
+			this.vehicleDamageNumeric.Location = new System.Drawing.Point(150, 1);
+			this.vehicleDamageNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.vehicleDamageNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.vehicleDamageNumeric.Name = "vehicleDamageNumeric";
+			this.vehicleDamageNumeric.Size = new System.Drawing.Size(50, 21);
+			this.vehicleDamageNumeric.TabIndex = 11;
+			this.vehicleDamageNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// theftCoefficientBox
+			// vehicleDamageCoefficientBox
 			// 
-			this.theftCoefficientBox.BackColor = System.Drawing.SystemColors.InactiveBorder;
-			this.theftCoefficientBox.Enabled = false;
-			this.theftCoefficientBox.Location = new System.Drawing.Point(0, 1);
-			this.theftCoefficientBox.MaxLength = 10;
-			this.theftCoefficientBox.Name = "theftCoefficientBox";
-			this.theftCoefficientBox.Size = new System.Drawing.Size(72, 21);
-			this.theftCoefficientBox.TabIndex = 15;
+			this.vehicleDamageCoefficientBox.BackColor = System.Drawing.SystemColors.InactiveBorder;
+			this.vehicleDamageCoefficientBox.Enabled = false;
+			this.vehicleDamageCoefficientBox.Location = new System.Drawing.Point(0, 1);
+			this.vehicleDamageCoefficientBox.MaxLength = 10;
+			this.vehicleDamageCoefficientBox.Name = "vehicleDamageCoefficientBox";
+			this.vehicleDamageCoefficientBox.Size = new System.Drawing.Size(72, 21);
+			this.vehicleDamageCoefficientBox.TabIndex = 15;
 			// 
 			// label17
 			// 
@@ -1603,59 +1603,59 @@ namespace AutoInsurancePremium
 			this.label17.Text = "万";
 			this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// glassPanel
+			// TheftPanel
 			// 
-			this.glassPanel.Controls.Add(this.glassStandardBox);
-			this.glassPanel.Controls.Add(this.glassActualBox);
-			this.glassPanel.Controls.Add(this.glassCoefficientBox);
-			this.glassPanel.Controls.Add(this.glassNumeric);
-			this.glassPanel.Controls.Add(this.label18);
-			this.glassPanel.Location = new System.Drawing.Point(152, 88);
-			this.glassPanel.Name = "TheftPanel";
-			this.glassPanel.Size = new System.Drawing.Size(364, 24);
-			this.glassPanel.TabIndex = 10;
-			this.glassPanel.Visible = false;
+			this.TheftPanel.Controls.Add(this.theftStandardBox);
+			this.TheftPanel.Controls.Add(this.theftActualBox);
+			this.TheftPanel.Controls.Add(this.theftCoefficientBox);
+			this.TheftPanel.Controls.Add(this.theftNumeric);
+			this.TheftPanel.Controls.Add(this.label18);
+			this.TheftPanel.Location = new System.Drawing.Point(152, 88);
+			this.TheftPanel.Name = "TheftPanel";
+			this.TheftPanel.Size = new System.Drawing.Size(364, 24);
+			this.TheftPanel.TabIndex = 10;
+			this.TheftPanel.Visible = false;
 			// 
-			// glassStandardBox
+			// theftStandardBox
 			// 
-			this.glassStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.glassStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.glassStandardBox.Location = new System.Drawing.Point(212, 0);
-			this.glassStandardBox.Name = "glassStandardBox";
-			this.glassStandardBox.ReadOnly = true;
-			this.glassStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.glassStandardBox.TabIndex = 16;
+			this.theftStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.theftStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.theftStandardBox.Location = new System.Drawing.Point(212, 0);
+			this.theftStandardBox.Name = "theftStandardBox";
+			this.theftStandardBox.ReadOnly = true;
+			this.theftStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.theftStandardBox.TabIndex = 16;
 			// 
-			// glassActualBox
+			// theftActualBox
 			// 
-			this.glassActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.glassActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.glassActualBox.Location = new System.Drawing.Point(280, 0);
-			this.glassActualBox.Name = "glassActualBox";
-			this.glassActualBox.ReadOnly = true;
-			this.glassActualBox.Size = new System.Drawing.Size(64, 21);
-			this.glassActualBox.TabIndex = 14;
+			this.theftActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.theftActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.theftActualBox.Location = new System.Drawing.Point(280, 0);
+			this.theftActualBox.Name = "theftActualBox";
+			this.theftActualBox.ReadOnly = true;
+			this.theftActualBox.Size = new System.Drawing.Size(64, 21);
+			this.theftActualBox.TabIndex = 14;
 			// 
-			// glassCoefficientBox
+			// theftCoefficientBox
 			// 
-			this.glassCoefficientBox.BackColor = System.Drawing.SystemColors.InactiveBorder;
-			this.glassCoefficientBox.Enabled = false;
-			this.glassCoefficientBox.Location = new System.Drawing.Point(8, 0);
-			this.glassCoefficientBox.MaxLength = 10;
-			this.glassCoefficientBox.Name = "glassCoefficientBox";
-			this.glassCoefficientBox.Size = new System.Drawing.Size(48, 21);
-			this.glassCoefficientBox.TabIndex = 15;
+			this.theftCoefficientBox.BackColor = System.Drawing.SystemColors.InactiveBorder;
+			this.theftCoefficientBox.Enabled = false;
+			this.theftCoefficientBox.Location = new System.Drawing.Point(8, 0);
+			this.theftCoefficientBox.MaxLength = 10;
+			this.theftCoefficientBox.Name = "theftCoefficientBox";
+			this.theftCoefficientBox.Size = new System.Drawing.Size(48, 21);
+			this.theftCoefficientBox.TabIndex = 15;
 			// 
-			// glassNumeric
+			// theftNumeric
 			// 
-			this.glassNumeric.DecimalPlaces = 2;
-			this.glassNumeric.Location = new System.Drawing.Point(160, 0);
-			this.glassNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.glassNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.glassNumeric.Name = "glassNumeric";
-			this.glassNumeric.Size = new System.Drawing.Size(50, 21);
-			this.glassNumeric.TabIndex = 11;
-			this.glassNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.theftNumeric.DecimalPlaces = 2;
+			this.theftNumeric.Location = new System.Drawing.Point(160, 0);
+			this.theftNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.theftNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.theftNumeric.Name = "theftNumeric";
+			this.theftNumeric.Size = new System.Drawing.Size(50, 21);
+			this.theftNumeric.TabIndex = 11;
+			this.theftNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// label18
 			// 
@@ -1804,18 +1804,18 @@ namespace AutoInsurancePremium
 			this.PassengerSeatOptionCheck.TabIndex = 12;
 			this.PassengerSeatOptionCheck.Text = "投保乘客";
 			// 
-			// waterDamagePanel
+			// GlassBreakagePanel
 			// 
-			this.waterDamagePanel.Controls.Add(this.udp_blddpsx);
-			this.waterDamagePanel.Controls.Add(this.waterDamageStandardBox);
-			this.waterDamagePanel.Controls.Add(this.waterDamageActualBox);
-			this.waterDamagePanel.Controls.Add(this.label25);
-			this.waterDamagePanel.Controls.Add(this.waterDamageCategoryBox);
-			this.waterDamagePanel.Location = new System.Drawing.Point(156, 160);
-			this.waterDamagePanel.Name = "GlassBreakagePanel";
-			this.waterDamagePanel.Size = new System.Drawing.Size(360, 24);
-			this.waterDamagePanel.TabIndex = 10;
-			this.waterDamagePanel.Visible = false;
+			this.GlassBreakagePanel.Controls.Add(this.udp_blddpsx);
+			this.GlassBreakagePanel.Controls.Add(this.glassBreakageStandardBox);
+			this.GlassBreakagePanel.Controls.Add(this.glassBreakageActualBox);
+			this.GlassBreakagePanel.Controls.Add(this.label25);
+			this.GlassBreakagePanel.Controls.Add(this.glassBreakageCategoryBox);
+			this.GlassBreakagePanel.Location = new System.Drawing.Point(156, 160);
+			this.GlassBreakagePanel.Name = "GlassBreakagePanel";
+			this.GlassBreakagePanel.Size = new System.Drawing.Size(360, 24);
+			this.GlassBreakagePanel.TabIndex = 10;
+			this.GlassBreakagePanel.Visible = false;
 			// 
 			// udp_blddpsx
 			// 
@@ -1828,25 +1828,25 @@ namespace AutoInsurancePremium
 			this.udp_blddpsx.TabIndex = 17;
 			this.udp_blddpsx.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// waterDamageStandardBox
+			// glassBreakageStandardBox
 			// 
-			this.waterDamageStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.waterDamageStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.waterDamageStandardBox.Location = new System.Drawing.Point(208, 0);
-			this.waterDamageStandardBox.Name = "waterDamageStandardBox";
-			this.waterDamageStandardBox.ReadOnly = true;
-			this.waterDamageStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.waterDamageStandardBox.TabIndex = 16;
+			this.glassBreakageStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.glassBreakageStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.glassBreakageStandardBox.Location = new System.Drawing.Point(208, 0);
+			this.glassBreakageStandardBox.Name = "glassBreakageStandardBox";
+			this.glassBreakageStandardBox.ReadOnly = true;
+			this.glassBreakageStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.glassBreakageStandardBox.TabIndex = 16;
 			// 
-			// waterDamageActualBox
+			// glassBreakageActualBox
 			// 
-			this.waterDamageActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.waterDamageActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.waterDamageActualBox.Location = new System.Drawing.Point(276, 0);
-			this.waterDamageActualBox.Name = "waterDamageActualBox";
-			this.waterDamageActualBox.ReadOnly = true;
-			this.waterDamageActualBox.Size = new System.Drawing.Size(64, 21);
-			this.waterDamageActualBox.TabIndex = 14;
+			this.glassBreakageActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.glassBreakageActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.glassBreakageActualBox.Location = new System.Drawing.Point(276, 0);
+			this.glassBreakageActualBox.Name = "glassBreakageActualBox";
+			this.glassBreakageActualBox.ReadOnly = true;
+			this.glassBreakageActualBox.Size = new System.Drawing.Size(64, 21);
+			this.glassBreakageActualBox.TabIndex = 14;
 			// 
 			// label25
 			// 
@@ -1857,17 +1857,17 @@ namespace AutoInsurancePremium
 			this.label25.Text = "玻璃类别";
 			this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// waterDamageCategoryBox
+			// glassBreakageCategoryBox
 			// 
-			this.waterDamageCategoryBox.BackColor = System.Drawing.SystemColors.Window;
-			this.waterDamageCategoryBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.waterDamageCategoryBox.Items.AddRange(new object[] {
+			this.glassBreakageCategoryBox.BackColor = System.Drawing.SystemColors.Window;
+			this.glassBreakageCategoryBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.glassBreakageCategoryBox.Items.AddRange(new object[] {
 			"国产",
 			"进口"});
-			this.waterDamageCategoryBox.Location = new System.Drawing.Point(68, 0);
-			this.waterDamageCategoryBox.Name = "waterDamageCategoryBox";
-			this.waterDamageCategoryBox.Size = new System.Drawing.Size(56, 20);
-			this.waterDamageCategoryBox.TabIndex = 4;
+			this.glassBreakageCategoryBox.Location = new System.Drawing.Point(68, 0);
+			this.glassBreakageCategoryBox.Name = "glassBreakageCategoryBox";
+			this.glassBreakageCategoryBox.Size = new System.Drawing.Size(56, 20);
+			this.glassBreakageCategoryBox.TabIndex = 4;
 			// 
 			// spontaneousCombustionPanel
 			// 
@@ -2240,69 +2240,69 @@ namespace AutoInsurancePremium
 			this.nonMotorLiabilityCoefficientBox.Size = new System.Drawing.Size(84, 20);
 			this.nonMotorLiabilityCoefficientBox.TabIndex = 4;
 			// 
-			// driverLiabilityCheck
+			// mentalDamageCheck
 			// 
-			this.driverLiabilityCheck.Location = new System.Drawing.Point(8, 280);
-			this.driverLiabilityCheck.Name = "driverLiabilityCheck";
-			this.driverLiabilityCheck.Size = new System.Drawing.Size(148, 24);
-			this.driverLiabilityCheck.TabIndex = 12;
-			this.driverLiabilityCheck.Text = "精神损害抚慰金责任险";
-			this.driverLiabilityCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
+			this.mentalDamageCheck.Location = new System.Drawing.Point(8, 280);
+			this.mentalDamageCheck.Name = "mentalDamageCheck";
+			this.mentalDamageCheck.Size = new System.Drawing.Size(148, 24);
+			this.mentalDamageCheck.TabIndex = 12;
+			this.mentalDamageCheck.Text = "精神损害抚慰金责任险";
+			this.mentalDamageCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
-			// driverLiabilityPanel
+			// mentalDamagePanel
 			// 
-			this.driverLiabilityPanel.Controls.Add(this.driverLiabilityNumeric);
-			this.driverLiabilityPanel.Controls.Add(this.driverLiabilityStandardBox);
-			this.driverLiabilityPanel.Controls.Add(this.driverLiabilityActualBox);
-			this.driverLiabilityPanel.Controls.Add(this.driverLiabilityCoefficientBox);
-			this.driverLiabilityPanel.Location = new System.Drawing.Point(164, 280);
-			this.driverLiabilityPanel.Name = "driverLiabilityPanel";
-			this.driverLiabilityPanel.Size = new System.Drawing.Size(352, 24);
-			this.driverLiabilityPanel.TabIndex = 10;
-			this.driverLiabilityPanel.Visible = false;
+			this.mentalDamagePanel.Controls.Add(this.mentalDamageNumeric);
+			this.mentalDamagePanel.Controls.Add(this.mentalDamageStandardBox);
+			this.mentalDamagePanel.Controls.Add(this.mentalDamageActualBox);
+			this.mentalDamagePanel.Controls.Add(this.mentalDamageCoefficientBox);
+			this.mentalDamagePanel.Location = new System.Drawing.Point(164, 280);
+			this.mentalDamagePanel.Name = "mentalDamagePanel";
+			this.mentalDamagePanel.Size = new System.Drawing.Size(352, 24);
+			this.mentalDamagePanel.TabIndex = 10;
+			this.mentalDamagePanel.Visible = false;
 			// 
-			// driverLiabilityNumeric
+			// mentalDamageNumeric
 			// 
-			this.driverLiabilityNumeric.DecimalPlaces = 2;
-			this.driverLiabilityNumeric.Location = new System.Drawing.Point(148, 2);
-			this.driverLiabilityNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.driverLiabilityNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.driverLiabilityNumeric.Name = "driverLiabilityNumeric";
-			this.driverLiabilityNumeric.Size = new System.Drawing.Size(50, 21);
-			this.driverLiabilityNumeric.TabIndex = 17;
-			this.driverLiabilityNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.mentalDamageNumeric.DecimalPlaces = 2;
+			this.mentalDamageNumeric.Location = new System.Drawing.Point(148, 2);
+			this.mentalDamageNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.mentalDamageNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.mentalDamageNumeric.Name = "mentalDamageNumeric";
+			this.mentalDamageNumeric.Size = new System.Drawing.Size(50, 21);
+			this.mentalDamageNumeric.TabIndex = 17;
+			this.mentalDamageNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// driverLiabilityStandardBox
+			// mentalDamageStandardBox
 			// 
-			this.driverLiabilityStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.driverLiabilityStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.driverLiabilityStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.driverLiabilityStandardBox.Name = "driverLiabilityStandardBox";
-			this.driverLiabilityStandardBox.ReadOnly = true;
-			this.driverLiabilityStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.driverLiabilityStandardBox.TabIndex = 16;
+			this.mentalDamageStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.mentalDamageStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.mentalDamageStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.mentalDamageStandardBox.Name = "mentalDamageStandardBox";
+			this.mentalDamageStandardBox.ReadOnly = true;
+			this.mentalDamageStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.mentalDamageStandardBox.TabIndex = 16;
 			// 
-			// driverLiabilityActualBox
+			// mentalDamageActualBox
 			// 
-			this.driverLiabilityActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.driverLiabilityActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.driverLiabilityActualBox.Location = new System.Drawing.Point(268, 0);
-			this.driverLiabilityActualBox.Name = "driverLiabilityActualBox";
-			this.driverLiabilityActualBox.ReadOnly = true;
-			this.driverLiabilityActualBox.Size = new System.Drawing.Size(64, 21);
-			this.driverLiabilityActualBox.TabIndex = 14;
+			this.mentalDamageActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.mentalDamageActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.mentalDamageActualBox.Location = new System.Drawing.Point(268, 0);
+			this.mentalDamageActualBox.Name = "mentalDamageActualBox";
+			this.mentalDamageActualBox.ReadOnly = true;
+			this.mentalDamageActualBox.Size = new System.Drawing.Size(64, 21);
+			this.mentalDamageActualBox.TabIndex = 14;
 			// 
-			// driverLiabilityCoefficientBox
+			// mentalDamageCoefficientBox
 			// 
-			this.driverLiabilityCoefficientBox.BackColor = System.Drawing.SystemColors.Window;
-			this.driverLiabilityCoefficientBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.driverLiabilityCoefficientBox.Items.AddRange(new object[] {
+			this.mentalDamageCoefficientBox.BackColor = System.Drawing.SystemColors.Window;
+			this.mentalDamageCoefficientBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.mentalDamageCoefficientBox.Items.AddRange(new object[] {
 			"20000",
 			"50000"});
-			this.driverLiabilityCoefficientBox.Location = new System.Drawing.Point(8, 0);
-			this.driverLiabilityCoefficientBox.Name = "driverLiabilityCoefficientBox";
-			this.driverLiabilityCoefficientBox.Size = new System.Drawing.Size(84, 20);
-			this.driverLiabilityCoefficientBox.TabIndex = 4;
+			this.mentalDamageCoefficientBox.Location = new System.Drawing.Point(8, 0);
+			this.mentalDamageCoefficientBox.Name = "mentalDamageCoefficientBox";
+			this.mentalDamageCoefficientBox.Size = new System.Drawing.Size(84, 20);
+			this.mentalDamageCoefficientBox.TabIndex = 4;
 			// 
 			// CargoLiabilityCheck
 			// 
@@ -2313,37 +2313,37 @@ namespace AutoInsurancePremium
 			this.CargoLiabilityCheck.Text = "车上货物责任险";
 			this.CargoLiabilityCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
-			// passengerLiabilityPanel
+			// CargoLiabilityPanel
 			// 
-			this.passengerLiabilityPanel.Controls.Add(this.passengerLiabilityStandardBox);
-			this.passengerLiabilityPanel.Controls.Add(this.passengerLiabilityActualBox);
-			this.passengerLiabilityPanel.Controls.Add(this.CargoAmountBox);
-			this.passengerLiabilityPanel.Controls.Add(this.passengerLiabilityNumeric);
-			this.passengerLiabilityPanel.Location = new System.Drawing.Point(164, 328);
-			this.passengerLiabilityPanel.Name = "CargoLiabilityPanel";
-			this.passengerLiabilityPanel.Size = new System.Drawing.Size(340, 24);
-			this.passengerLiabilityPanel.TabIndex = 10;
-			this.passengerLiabilityPanel.Visible = false;
+			this.CargoLiabilityPanel.Controls.Add(this.cargoLiabilityStandardBox);
+			this.CargoLiabilityPanel.Controls.Add(this.cargoLiabilityActualBox);
+			this.CargoLiabilityPanel.Controls.Add(this.CargoAmountBox);
+			this.CargoLiabilityPanel.Controls.Add(this.cargoLiabilityNumeric);
+			this.CargoLiabilityPanel.Location = new System.Drawing.Point(164, 328);
+			this.CargoLiabilityPanel.Name = "CargoLiabilityPanel";
+			this.CargoLiabilityPanel.Size = new System.Drawing.Size(340, 24);
+			this.CargoLiabilityPanel.TabIndex = 10;
+			this.CargoLiabilityPanel.Visible = false;
 			// 
-			// passengerLiabilityStandardBox
+			// cargoLiabilityStandardBox
 			// 
-			this.passengerLiabilityStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.passengerLiabilityStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.passengerLiabilityStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.passengerLiabilityStandardBox.Name = "passengerLiabilityStandardBox";
-			this.passengerLiabilityStandardBox.ReadOnly = true;
-			this.passengerLiabilityStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.passengerLiabilityStandardBox.TabIndex = 16;
+			this.cargoLiabilityStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.cargoLiabilityStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.cargoLiabilityStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.cargoLiabilityStandardBox.Name = "cargoLiabilityStandardBox";
+			this.cargoLiabilityStandardBox.ReadOnly = true;
+			this.cargoLiabilityStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.cargoLiabilityStandardBox.TabIndex = 16;
 			// 
-			// passengerLiabilityActualBox
+			// cargoLiabilityActualBox
 			// 
-			this.passengerLiabilityActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.passengerLiabilityActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.passengerLiabilityActualBox.Location = new System.Drawing.Point(268, 0);
-			this.passengerLiabilityActualBox.Name = "passengerLiabilityActualBox";
-			this.passengerLiabilityActualBox.ReadOnly = true;
-			this.passengerLiabilityActualBox.Size = new System.Drawing.Size(64, 21);
-			this.passengerLiabilityActualBox.TabIndex = 14;
+			this.cargoLiabilityActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.cargoLiabilityActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.cargoLiabilityActualBox.Location = new System.Drawing.Point(268, 0);
+			this.cargoLiabilityActualBox.Name = "cargoLiabilityActualBox";
+			this.cargoLiabilityActualBox.ReadOnly = true;
+			this.cargoLiabilityActualBox.Size = new System.Drawing.Size(64, 21);
+			this.cargoLiabilityActualBox.TabIndex = 14;
 			// 
 			// CargoAmountBox
 			// 
@@ -2356,16 +2356,16 @@ namespace AutoInsurancePremium
 			this.CargoAmountBox.Text = "10000";
 			this.CargoAmountBox.Leave += new System.EventHandler(this.num_input_check);
 			// 
-			// passengerLiabilityNumeric
+			// cargoLiabilityNumeric
 			// 
-			this.passengerLiabilityNumeric.DecimalPlaces = 2;
-			this.passengerLiabilityNumeric.Location = new System.Drawing.Point(148, 0);
-			this.passengerLiabilityNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.passengerLiabilityNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.passengerLiabilityNumeric.Name = "passengerLiabilityNumeric";
-			this.passengerLiabilityNumeric.Size = new System.Drawing.Size(50, 21);
-			this.passengerLiabilityNumeric.TabIndex = 11;
-			this.passengerLiabilityNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.cargoLiabilityNumeric.DecimalPlaces = 2;
+			this.cargoLiabilityNumeric.Location = new System.Drawing.Point(148, 0);
+			this.cargoLiabilityNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.cargoLiabilityNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.cargoLiabilityNumeric.Name = "cargoLiabilityNumeric";
+			this.cargoLiabilityNumeric.Size = new System.Drawing.Size(50, 21);
+			this.cargoLiabilityNumeric.TabIndex = 11;
+			this.cargoLiabilityNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// CarriedItemsCheck
 			// 
@@ -2481,13 +2481,64 @@ namespace AutoInsurancePremium
 			this.scratchWithoutTraceCheck.Text = "车轮单独损坏险";
 			this.scratchWithoutTraceCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
+			// specialVehicleExtensionCheck
+			// 
+			this.specialVehicleExtensionCheck.Location = new System.Drawing.Point(8, 400);
+			this.specialVehicleExtensionCheck.Name = "specialVehicleExtensionCheck";
+			this.specialVehicleExtensionCheck.Size = new System.Drawing.Size(144, 24);
+			this.specialVehicleExtensionCheck.TabIndex = 12;
+			this.specialVehicleExtensionCheck.Text = "特种车辆损失扩展险";
+			this.specialVehicleExtensionCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
+			// 
+			// specialVehicleExtensionPanel
+			// 
+			this.specialVehicleExtensionPanel.Controls.Add(this.specialVehicleExtensionNumeric);
+			this.specialVehicleExtensionPanel.Controls.Add(this.specialVehicleExtensionStandardBox);
+			this.specialVehicleExtensionPanel.Controls.Add(this.specialVehicleExtensionActualBox);
+			this.specialVehicleExtensionPanel.Location = new System.Drawing.Point(164, 400);
+			this.specialVehicleExtensionPanel.Name = "specialVehicleExtensionPanel";
+			this.specialVehicleExtensionPanel.Size = new System.Drawing.Size(348, 24);
+			this.specialVehicleExtensionPanel.TabIndex = 10;
+			this.specialVehicleExtensionPanel.Visible = false;
+			// 
+			// specialVehicleExtensionNumeric
+			// 
+			this.specialVehicleExtensionNumeric.DecimalPlaces = 2;
+			this.specialVehicleExtensionNumeric.Location = new System.Drawing.Point(147, 2);
+			this.specialVehicleExtensionNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.specialVehicleExtensionNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.specialVehicleExtensionNumeric.Name = "specialVehicleExtensionNumeric";
+			this.specialVehicleExtensionNumeric.Size = new System.Drawing.Size(50, 21);
+			this.specialVehicleExtensionNumeric.TabIndex = 17;
+			this.specialVehicleExtensionNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// specialVehicleExtensionStandardBox
+			// 
+			this.specialVehicleExtensionStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.specialVehicleExtensionStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.specialVehicleExtensionStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.specialVehicleExtensionStandardBox.Name = "specialVehicleExtensionStandardBox";
+			this.specialVehicleExtensionStandardBox.ReadOnly = true;
+			this.specialVehicleExtensionStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.specialVehicleExtensionStandardBox.TabIndex = 16;
+			// 
+			// specialVehicleExtensionActualBox
+			// 
+			this.specialVehicleExtensionActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.specialVehicleExtensionActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.specialVehicleExtensionActualBox.Location = new System.Drawing.Point(268, 0);
+			this.specialVehicleExtensionActualBox.Name = "specialVehicleExtensionActualBox";
+			this.specialVehicleExtensionActualBox.ReadOnly = true;
+			this.specialVehicleExtensionActualBox.Size = new System.Drawing.Size(64, 21);
+			this.specialVehicleExtensionActualBox.TabIndex = 14;
+			// 
 			// specialVehicleEquipmentCheck
 			// 
-			this.specialVehicleEquipmentCheck.Location = new System.Drawing.Point(8, 400);
+			this.specialVehicleEquipmentCheck.Location = new System.Drawing.Point(8, 424);
 			this.specialVehicleEquipmentCheck.Name = "specialVehicleEquipmentCheck";
-			this.specialVehicleEquipmentCheck.Size = new System.Drawing.Size(144, 24);
+			this.specialVehicleEquipmentCheck.Size = new System.Drawing.Size(184, 24);
 			this.specialVehicleEquipmentCheck.TabIndex = 12;
-			this.specialVehicleEquipmentCheck.Text = "特种车辆损失扩展险";
+			this.specialVehicleEquipmentCheck.Text = "特种车固定机具、设备损失险";
 			this.specialVehicleEquipmentCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
 			// specialVehicleEquipmentPanel
@@ -2495,16 +2546,16 @@ namespace AutoInsurancePremium
 			this.specialVehicleEquipmentPanel.Controls.Add(this.specialVehicleEquipmentNumeric);
 			this.specialVehicleEquipmentPanel.Controls.Add(this.specialVehicleEquipmentStandardBox);
 			this.specialVehicleEquipmentPanel.Controls.Add(this.specialVehicleEquipmentActualBox);
-			this.specialVehicleEquipmentPanel.Location = new System.Drawing.Point(164, 400);
+			this.specialVehicleEquipmentPanel.Location = new System.Drawing.Point(192, 424);
 			this.specialVehicleEquipmentPanel.Name = "specialVehicleEquipmentPanel";
-			this.specialVehicleEquipmentPanel.Size = new System.Drawing.Size(348, 24);
+			this.specialVehicleEquipmentPanel.Size = new System.Drawing.Size(320, 24);
 			this.specialVehicleEquipmentPanel.TabIndex = 10;
 			this.specialVehicleEquipmentPanel.Visible = false;
 			// 
 			// specialVehicleEquipmentNumeric
 			// 
 			this.specialVehicleEquipmentNumeric.DecimalPlaces = 2;
-			this.specialVehicleEquipmentNumeric.Location = new System.Drawing.Point(147, 2);
+			this.specialVehicleEquipmentNumeric.Location = new System.Drawing.Point(120, 2);
 			this.specialVehicleEquipmentNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
 			this.specialVehicleEquipmentNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
 			this.specialVehicleEquipmentNumeric.Name = "specialVehicleEquipmentNumeric";
@@ -2516,7 +2567,7 @@ namespace AutoInsurancePremium
 			// 
 			this.specialVehicleEquipmentStandardBox.BackColor = System.Drawing.SystemColors.Info;
 			this.specialVehicleEquipmentStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.specialVehicleEquipmentStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.specialVehicleEquipmentStandardBox.Location = new System.Drawing.Point(172, 0);
 			this.specialVehicleEquipmentStandardBox.Name = "specialVehicleEquipmentStandardBox";
 			this.specialVehicleEquipmentStandardBox.ReadOnly = true;
 			this.specialVehicleEquipmentStandardBox.Size = new System.Drawing.Size(64, 21);
@@ -2526,113 +2577,62 @@ namespace AutoInsurancePremium
 			// 
 			this.specialVehicleEquipmentActualBox.BackColor = System.Drawing.SystemColors.Info;
 			this.specialVehicleEquipmentActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.specialVehicleEquipmentActualBox.Location = new System.Drawing.Point(268, 0);
+			this.specialVehicleEquipmentActualBox.Location = new System.Drawing.Point(240, 0);
 			this.specialVehicleEquipmentActualBox.Name = "specialVehicleEquipmentActualBox";
 			this.specialVehicleEquipmentActualBox.ReadOnly = true;
 			this.specialVehicleEquipmentActualBox.Size = new System.Drawing.Size(64, 21);
 			this.specialVehicleEquipmentActualBox.TabIndex = 14;
 			// 
-			// specialVehicleBodyCheck
+			// dutyFreeLiabilityPanel
 			// 
-			this.specialVehicleBodyCheck.Location = new System.Drawing.Point(8, 424);
-			this.specialVehicleBodyCheck.Name = "specialVehicleBodyCheck";
-			this.specialVehicleBodyCheck.Size = new System.Drawing.Size(184, 24);
-			this.specialVehicleBodyCheck.TabIndex = 12;
-			this.specialVehicleBodyCheck.Text = "特种车固定机具、设备损失险";
-			this.specialVehicleBodyCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
+			this.dutyFreeLiabilityPanel.Controls.Add(this.dutyFreeLiabilityNumeric);
+			this.dutyFreeLiabilityPanel.Controls.Add(this.dutyFreeLiabilityStandardBox);
+			this.dutyFreeLiabilityPanel.Controls.Add(this.dutyFreeLiabilityActualBox);
+			this.dutyFreeLiabilityPanel.Location = new System.Drawing.Point(192, 448);
+			this.dutyFreeLiabilityPanel.Name = "dutyFreeLiabilityPanel";
+			this.dutyFreeLiabilityPanel.Size = new System.Drawing.Size(320, 24);
+			this.dutyFreeLiabilityPanel.TabIndex = 10;
+			this.dutyFreeLiabilityPanel.Visible = false;
 			// 
-			// specialVehicleBodyPanel
+			// dutyFreeLiabilityNumeric
 			// 
-			this.specialVehicleBodyPanel.Controls.Add(this.specialVehicleBodyNumeric);
-			this.specialVehicleBodyPanel.Controls.Add(this.specialVehicleBodyStandardBox);
-			this.specialVehicleBodyPanel.Controls.Add(this.specialVehicleBodyActualBox);
-			this.specialVehicleBodyPanel.Location = new System.Drawing.Point(192, 424);
-			this.specialVehicleBodyPanel.Name = "specialVehicleBodyPanel";
-			this.specialVehicleBodyPanel.Size = new System.Drawing.Size(320, 24);
-			this.specialVehicleBodyPanel.TabIndex = 10;
-			this.specialVehicleBodyPanel.Visible = false;
+			this.dutyFreeLiabilityNumeric.DecimalPlaces = 2;
+			this.dutyFreeLiabilityNumeric.Location = new System.Drawing.Point(120, 2);
+			this.dutyFreeLiabilityNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.dutyFreeLiabilityNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.dutyFreeLiabilityNumeric.Name = "dutyFreeLiabilityNumeric";
+			this.dutyFreeLiabilityNumeric.Size = new System.Drawing.Size(50, 21);
+			this.dutyFreeLiabilityNumeric.TabIndex = 17;
+			this.dutyFreeLiabilityNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// specialVehicleBodyNumeric
+			// dutyFreeLiabilityStandardBox
 			// 
-			this.specialVehicleBodyNumeric.DecimalPlaces = 2;
-			this.specialVehicleBodyNumeric.Location = new System.Drawing.Point(120, 2);
-			this.specialVehicleBodyNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.specialVehicleBodyNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.specialVehicleBodyNumeric.Name = "specialVehicleBodyNumeric";
-			this.specialVehicleBodyNumeric.Size = new System.Drawing.Size(50, 21);
-			this.specialVehicleBodyNumeric.TabIndex = 17;
-			this.specialVehicleBodyNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.dutyFreeLiabilityStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.dutyFreeLiabilityStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.dutyFreeLiabilityStandardBox.Location = new System.Drawing.Point(172, 0);
+			this.dutyFreeLiabilityStandardBox.Name = "dutyFreeLiabilityStandardBox";
+			this.dutyFreeLiabilityStandardBox.ReadOnly = true;
+			this.dutyFreeLiabilityStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.dutyFreeLiabilityStandardBox.TabIndex = 16;
 			// 
-			// specialVehicleBodyStandardBox
+			// dutyFreeLiabilityActualBox
 			// 
-			this.specialVehicleBodyStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.specialVehicleBodyStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.specialVehicleBodyStandardBox.Location = new System.Drawing.Point(172, 0);
-			this.specialVehicleBodyStandardBox.Name = "specialVehicleBodyStandardBox";
-			this.specialVehicleBodyStandardBox.ReadOnly = true;
-			this.specialVehicleBodyStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.specialVehicleBodyStandardBox.TabIndex = 16;
+			this.dutyFreeLiabilityActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.dutyFreeLiabilityActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.dutyFreeLiabilityActualBox.Location = new System.Drawing.Point(240, 0);
+			this.dutyFreeLiabilityActualBox.Name = "dutyFreeLiabilityActualBox";
+			this.dutyFreeLiabilityActualBox.ReadOnly = true;
+			this.dutyFreeLiabilityActualBox.Size = new System.Drawing.Size(64, 21);
+			this.dutyFreeLiabilityActualBox.TabIndex = 14;
 			// 
-			// specialVehicleBodyActualBox
+			// dutyFreeLiabilityCheck
 			// 
-			this.specialVehicleBodyActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.specialVehicleBodyActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.specialVehicleBodyActualBox.Location = new System.Drawing.Point(240, 0);
-			this.specialVehicleBodyActualBox.Name = "specialVehicleBodyActualBox";
-			this.specialVehicleBodyActualBox.ReadOnly = true;
-			this.specialVehicleBodyActualBox.Size = new System.Drawing.Size(64, 21);
-			this.specialVehicleBodyActualBox.TabIndex = 14;
-			// 
-			// windowGlassLiabilityPanel
-			// 
-			this.windowGlassLiabilityPanel.Controls.Add(this.windowGlassLiabilityNumeric);
-			this.windowGlassLiabilityPanel.Controls.Add(this.windowGlassLiabilityStandardBox);
-			this.windowGlassLiabilityPanel.Controls.Add(this.windowGlassLiabilityActualBox);
-			this.windowGlassLiabilityPanel.Location = new System.Drawing.Point(192, 448);
-			this.windowGlassLiabilityPanel.Name = "windowGlassLiabilityPanel";
-			this.windowGlassLiabilityPanel.Size = new System.Drawing.Size(320, 24);
-			this.windowGlassLiabilityPanel.TabIndex = 10;
-			this.windowGlassLiabilityPanel.Visible = false;
-			// 
-			// windowGlassLiabilityNumeric
-			// 
-			this.windowGlassLiabilityNumeric.DecimalPlaces = 2;
-			this.windowGlassLiabilityNumeric.Location = new System.Drawing.Point(120, 2);
-			this.windowGlassLiabilityNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.windowGlassLiabilityNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.windowGlassLiabilityNumeric.Name = "windowGlassLiabilityNumeric";
-			this.windowGlassLiabilityNumeric.Size = new System.Drawing.Size(50, 21);
-			this.windowGlassLiabilityNumeric.TabIndex = 17;
-			this.windowGlassLiabilityNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			// 
-			// windowGlassLiabilityStandardBox
-			// 
-			this.windowGlassLiabilityStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.windowGlassLiabilityStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.windowGlassLiabilityStandardBox.Location = new System.Drawing.Point(172, 0);
-			this.windowGlassLiabilityStandardBox.Name = "windowGlassLiabilityStandardBox";
-			this.windowGlassLiabilityStandardBox.ReadOnly = true;
-			this.windowGlassLiabilityStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.windowGlassLiabilityStandardBox.TabIndex = 16;
-			// 
-			// windowGlassLiabilityActualBox
-			// 
-			this.windowGlassLiabilityActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.windowGlassLiabilityActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.windowGlassLiabilityActualBox.Location = new System.Drawing.Point(240, 0);
-			this.windowGlassLiabilityActualBox.Name = "windowGlassLiabilityActualBox";
-			this.windowGlassLiabilityActualBox.ReadOnly = true;
-			this.windowGlassLiabilityActualBox.Size = new System.Drawing.Size(64, 21);
-			this.windowGlassLiabilityActualBox.TabIndex = 14;
-			// 
-			// windowGlassLiabilityCheck
-			// 
-			this.windowGlassLiabilityCheck.Location = new System.Drawing.Point(8, 448);
-			this.windowGlassLiabilityCheck.Name = "windowGlassLiabilityCheck";
-			this.windowGlassLiabilityCheck.Size = new System.Drawing.Size(184, 24);
-			this.windowGlassLiabilityCheck.TabIndex = 12;
-			this.windowGlassLiabilityCheck.Text = "免税车辆关税责任险";
-			this.windowGlassLiabilityCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
+			this.dutyFreeLiabilityCheck.Location = new System.Drawing.Point(8, 448);
+			this.dutyFreeLiabilityCheck.Name = "dutyFreeLiabilityCheck";
+			this.dutyFreeLiabilityCheck.Size = new System.Drawing.Size(184, 24);
+			this.dutyFreeLiabilityCheck.TabIndex = 12;
+			this.dutyFreeLiabilityCheck.Text = "免税车辆关税责任险";
+			this.dutyFreeLiabilityCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
 			// roadsideLiabilityCheck
 			// 
@@ -2763,36 +2763,36 @@ namespace AutoInsurancePremium
 			// groupBox2
 			// 
 			this.groupBox2.Controls.Add(this.panel1);
-			this.groupBox2.Controls.Add(this.theftExemptionCheck);
+			this.groupBox2.Controls.Add(this.vehicleDamageExemptionCheck);
 			this.groupBox2.Controls.Add(this.waterExemptionCheck);
 			this.groupBox2.Controls.Add(this.passengerExemptionPanel);
 			this.groupBox2.Controls.Add(this.passengerExemptionCheck);
-			this.groupBox2.Controls.Add(this.windshieldExemptionCheck);
-			this.groupBox2.Controls.Add(this.windshieldExemptionPanel);
+			this.groupBox2.Controls.Add(this.theftExemptionCheck);
+			this.groupBox2.Controls.Add(this.theftExemptionPanel);
 			this.groupBox2.Controls.Add(this.mirrorExemptionPanel);
 			this.groupBox2.Controls.Add(this.mirrorExemptionCheck);
-			this.groupBox2.Controls.Add(this.theftExemptionPanel);
+			this.groupBox2.Controls.Add(this.vehicleDamageExemptionPanel);
 			this.groupBox2.Controls.Add(this.waterExemptionPanel);
-			this.groupBox2.Controls.Add(this.autoTheftTowingPanel);
+			this.groupBox2.Controls.Add(this.designatedShopPanel);
 			this.groupBox2.Controls.Add(this.environmentTowingCheck);
 			this.groupBox2.Controls.Add(this.serviceAreaTowingPanel);
-			this.groupBox2.Controls.Add(this.autoTheftTowingCheck);
+			this.groupBox2.Controls.Add(this.designatedShopCheck);
 			this.groupBox2.Controls.Add(this.RepairPeriodExpenseCheck);
 			this.groupBox2.Controls.Add(this.environmentTowingPanel);
 			this.groupBox2.Controls.Add(this.SeatBeltClauseCheck);
 			this.groupBox2.Controls.Add(this.accidentRescueTowingPanel);
 			this.groupBox2.Controls.Add(this.accidentRescueTowingCheck);
 			this.groupBox2.Controls.Add(this.serviceAreaTowingCheck);
-			this.groupBox2.Controls.Add(this.rescueExpenseTowingPanel);
+			this.groupBox2.Controls.Add(this.RepairPeriodExpensePanel);
 			this.groupBox2.Controls.Add(this.returnTrainTowingPanel);
 			this.groupBox2.Controls.Add(this.returnTrainTowingCheck);
 			this.groupBox2.Controls.Add(this.fuelTowingPanel);
 			this.groupBox2.Controls.Add(this.fuelTowingCheck);
-			this.groupBox2.Controls.Add(this.driverSeatbeltPanel);
+			this.groupBox2.Controls.Add(this.holidayAreaPanel);
 			this.groupBox2.Controls.Add(this.mirrorPlatePanel);
 			this.groupBox2.Controls.Add(this.mirrorPlateCheck);
 			this.groupBox2.Controls.Add(this.safetyDeviceTowingPanel);
-			this.groupBox2.Controls.Add(this.driverSeatbeltCheck);
+			this.groupBox2.Controls.Add(this.holidayAreaCheck);
 			this.groupBox2.Controls.Add(this.vehicleCompleteTowingPanel);
 			this.groupBox2.Controls.Add(this.vehicleCompleteTowingCheck);
 			this.groupBox2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -2864,14 +2864,14 @@ namespace AutoInsurancePremium
 			this.label35.Text = "标准保费";
 			this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// theftExemptionCheck
+			// vehicleDamageExemptionCheck
 			// 
-			this.theftExemptionCheck.Location = new System.Drawing.Point(8, 40);
-			this.theftExemptionCheck.Name = "theftExemptionCheck";
-			this.theftExemptionCheck.Size = new System.Drawing.Size(122, 24);
-			this.theftExemptionCheck.TabIndex = 12;
-			this.theftExemptionCheck.Text = "车损险不计免赔";
-			this.theftExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
+			this.vehicleDamageExemptionCheck.Location = new System.Drawing.Point(8, 40);
+			this.vehicleDamageExemptionCheck.Name = "vehicleDamageExemptionCheck";
+			this.vehicleDamageExemptionCheck.Size = new System.Drawing.Size(122, 24);
+			this.vehicleDamageExemptionCheck.TabIndex = 12;
+			this.vehicleDamageExemptionCheck.Text = "车损险不计免赔";
+			this.vehicleDamageExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
 			// waterExemptionCheck
 			// 
@@ -2934,57 +2934,57 @@ namespace AutoInsurancePremium
 			this.passengerExemptionCheck.Text = "车上责任险不计免赔";
 			this.passengerExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
-			// windshieldExemptionCheck
+			// theftExemptionCheck
 			// 
-			this.windshieldExemptionCheck.Location = new System.Drawing.Point(8, 112);
-			this.windshieldExemptionCheck.Name = "windshieldExemptionCheck";
-			this.windshieldExemptionCheck.Size = new System.Drawing.Size(144, 24);
-			this.windshieldExemptionCheck.TabIndex = 12;
-			this.windshieldExemptionCheck.Text = "全车盗抢险不计免赔";
-			this.windshieldExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
+			this.theftExemptionCheck.Location = new System.Drawing.Point(8, 112);
+			this.theftExemptionCheck.Name = "theftExemptionCheck";
+			this.theftExemptionCheck.Size = new System.Drawing.Size(144, 24);
+			this.theftExemptionCheck.TabIndex = 12;
+			this.theftExemptionCheck.Text = "全车盗抢险不计免赔";
+			this.theftExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
-			// windshieldExemptionPanel
+			// theftExemptionPanel
 			// 
-			this.windshieldExemptionPanel.Controls.Add(this.windshieldExemptionNumeric);
-			this.windshieldExemptionPanel.Controls.Add(this.windshieldExemptionStandardBox);
-			this.windshieldExemptionPanel.Controls.Add(this.windshieldExemptionActualBox);
-			this.windshieldExemptionPanel.Location = new System.Drawing.Point(168, 112);
-			this.windshieldExemptionPanel.Name = "windshieldExemptionPanel";
-			this.windshieldExemptionPanel.Size = new System.Drawing.Size(340, 24);
-			this.windshieldExemptionPanel.TabIndex = 12;
-			this.windshieldExemptionPanel.Visible = false;
+			this.theftExemptionPanel.Controls.Add(this.theftExemptionNumeric);
+			this.theftExemptionPanel.Controls.Add(this.theftExemptionStandardBox);
+			this.theftExemptionPanel.Controls.Add(this.theftExemptionActualBox);
+			this.theftExemptionPanel.Location = new System.Drawing.Point(168, 112);
+			this.theftExemptionPanel.Name = "theftExemptionPanel";
+			this.theftExemptionPanel.Size = new System.Drawing.Size(340, 24);
+			this.theftExemptionPanel.TabIndex = 12;
+			this.theftExemptionPanel.Visible = false;
 			// 
-			// windshieldExemptionNumeric
+			// theftExemptionNumeric
 			// 
-			this.windshieldExemptionNumeric.DecimalPlaces = 2;
-			this.windshieldExemptionNumeric.Enabled = false;
-			this.windshieldExemptionNumeric.Location = new System.Drawing.Point(135, 2);
-			this.windshieldExemptionNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.windshieldExemptionNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.windshieldExemptionNumeric.Name = "windshieldExemptionNumeric";
-			this.windshieldExemptionNumeric.Size = new System.Drawing.Size(50, 21);
-			this.windshieldExemptionNumeric.TabIndex = 17;
-			this.windshieldExemptionNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.theftExemptionNumeric.DecimalPlaces = 2;
+			this.theftExemptionNumeric.Enabled = false;
+			this.theftExemptionNumeric.Location = new System.Drawing.Point(135, 2);
+			this.theftExemptionNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.theftExemptionNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.theftExemptionNumeric.Name = "theftExemptionNumeric";
+			this.theftExemptionNumeric.Size = new System.Drawing.Size(50, 21);
+			this.theftExemptionNumeric.TabIndex = 17;
+			this.theftExemptionNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// windshieldExemptionStandardBox
+			// theftExemptionStandardBox
 			// 
-			this.windshieldExemptionStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.windshieldExemptionStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.windshieldExemptionStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.windshieldExemptionStandardBox.Name = "windshieldExemptionStandardBox";
-			this.windshieldExemptionStandardBox.ReadOnly = true;
-			this.windshieldExemptionStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.windshieldExemptionStandardBox.TabIndex = 16;
+			this.theftExemptionStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.theftExemptionStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.theftExemptionStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.theftExemptionStandardBox.Name = "theftExemptionStandardBox";
+			this.theftExemptionStandardBox.ReadOnly = true;
+			this.theftExemptionStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.theftExemptionStandardBox.TabIndex = 16;
 			// 
-			// windshieldExemptionActualBox
+			// theftExemptionActualBox
 			// 
-			this.windshieldExemptionActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.windshieldExemptionActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.windshieldExemptionActualBox.Location = new System.Drawing.Point(268, 0);
-			this.windshieldExemptionActualBox.Name = "windshieldExemptionActualBox";
-			this.windshieldExemptionActualBox.ReadOnly = true;
-			this.windshieldExemptionActualBox.Size = new System.Drawing.Size(64, 21);
-			this.windshieldExemptionActualBox.TabIndex = 14;
+			this.theftExemptionActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.theftExemptionActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.theftExemptionActualBox.Location = new System.Drawing.Point(268, 0);
+			this.theftExemptionActualBox.Name = "theftExemptionActualBox";
+			this.theftExemptionActualBox.ReadOnly = true;
+			this.theftExemptionActualBox.Size = new System.Drawing.Size(64, 21);
+			this.theftExemptionActualBox.TabIndex = 14;
 			// 
 			// mirrorExemptionPanel
 			// 
@@ -3038,48 +3038,48 @@ namespace AutoInsurancePremium
 			this.mirrorExemptionCheck.Text = "附加险不计免赔特约条款";
 			this.mirrorExemptionCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
-			// theftExemptionPanel
+			// vehicleDamageExemptionPanel
 			// 
-			this.theftExemptionPanel.Controls.Add(this.theftExemptionNumeric);
-			this.theftExemptionPanel.Controls.Add(this.theftExemptionStandardBox);
-			this.theftExemptionPanel.Controls.Add(this.theftExemptionActualBox);
-			this.theftExemptionPanel.Location = new System.Drawing.Point(168, 40);
-			this.theftExemptionPanel.Name = "theftExemptionPanel";
-			this.theftExemptionPanel.Size = new System.Drawing.Size(340, 24);
-			this.theftExemptionPanel.TabIndex = 12;
-			this.theftExemptionPanel.Visible = false;
+			this.vehicleDamageExemptionPanel.Controls.Add(this.vehicleDamageExemptionNumeric);
+			this.vehicleDamageExemptionPanel.Controls.Add(this.vehicleDamageExemptionStandardBox);
+			this.vehicleDamageExemptionPanel.Controls.Add(this.vehicleDamageExemptionActualBox);
+			this.vehicleDamageExemptionPanel.Location = new System.Drawing.Point(168, 40);
+			this.vehicleDamageExemptionPanel.Name = "vehicleDamageExemptionPanel";
+			this.vehicleDamageExemptionPanel.Size = new System.Drawing.Size(340, 24);
+			this.vehicleDamageExemptionPanel.TabIndex = 12;
+			this.vehicleDamageExemptionPanel.Visible = false;
 			// 
-			// theftExemptionNumeric
+			// vehicleDamageExemptionNumeric
 			// 
-			this.theftExemptionNumeric.DecimalPlaces = 2;
-			this.theftExemptionNumeric.Enabled = false;
-			this.theftExemptionNumeric.Location = new System.Drawing.Point(137, 2);
-			this.theftExemptionNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.theftExemptionNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.theftExemptionNumeric.Name = "theftExemptionNumeric";
-			this.theftExemptionNumeric.Size = new System.Drawing.Size(50, 21);
-			this.theftExemptionNumeric.TabIndex = 17;
-			this.theftExemptionNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.vehicleDamageExemptionNumeric.DecimalPlaces = 2;
+			this.vehicleDamageExemptionNumeric.Enabled = false;
+			this.vehicleDamageExemptionNumeric.Location = new System.Drawing.Point(137, 2);
+			this.vehicleDamageExemptionNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.vehicleDamageExemptionNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.vehicleDamageExemptionNumeric.Name = "vehicleDamageExemptionNumeric";
+			this.vehicleDamageExemptionNumeric.Size = new System.Drawing.Size(50, 21);
+			this.vehicleDamageExemptionNumeric.TabIndex = 17;
+			this.vehicleDamageExemptionNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// theftExemptionStandardBox
+			// vehicleDamageExemptionStandardBox
 			// 
-			this.theftExemptionStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.theftExemptionStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.theftExemptionStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.theftExemptionStandardBox.Name = "theftExemptionStandardBox";
-			this.theftExemptionStandardBox.ReadOnly = true;
-			this.theftExemptionStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.theftExemptionStandardBox.TabIndex = 16;
+			this.vehicleDamageExemptionStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.vehicleDamageExemptionStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.vehicleDamageExemptionStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.vehicleDamageExemptionStandardBox.Name = "vehicleDamageExemptionStandardBox";
+			this.vehicleDamageExemptionStandardBox.ReadOnly = true;
+			this.vehicleDamageExemptionStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.vehicleDamageExemptionStandardBox.TabIndex = 16;
 			// 
-			// theftExemptionActualBox
+			// vehicleDamageExemptionActualBox
 			// 
-			this.theftExemptionActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.theftExemptionActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.theftExemptionActualBox.Location = new System.Drawing.Point(268, 0);
-			this.theftExemptionActualBox.Name = "theftExemptionActualBox";
-			this.theftExemptionActualBox.ReadOnly = true;
-			this.theftExemptionActualBox.Size = new System.Drawing.Size(64, 21);
-			this.theftExemptionActualBox.TabIndex = 14;
+			this.vehicleDamageExemptionActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.vehicleDamageExemptionActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.vehicleDamageExemptionActualBox.Location = new System.Drawing.Point(268, 0);
+			this.vehicleDamageExemptionActualBox.Name = "vehicleDamageExemptionActualBox";
+			this.vehicleDamageExemptionActualBox.ReadOnly = true;
+			this.vehicleDamageExemptionActualBox.Size = new System.Drawing.Size(64, 21);
+			this.vehicleDamageExemptionActualBox.TabIndex = 14;
 			// 
 			// waterExemptionPanel
 			// 
@@ -3124,48 +3124,48 @@ namespace AutoInsurancePremium
 			this.waterExemptionActualBox.Size = new System.Drawing.Size(64, 21);
 			this.waterExemptionActualBox.TabIndex = 14;
 			// 
-			// autoTheftTowingPanel
+			// designatedShopPanel
 			// 
-			this.autoTheftTowingPanel.Controls.Add(this.autoTheftTowingStandardBox);
-			this.autoTheftTowingPanel.Controls.Add(this.autoTheftTowingActualBox);
-			this.autoTheftTowingPanel.Controls.Add(this.autoTheftTowingNumeric);
-			this.autoTheftTowingPanel.Location = new System.Drawing.Point(168, 352);
-			this.autoTheftTowingPanel.Name = "autoTheftTowingPanel";
-			this.autoTheftTowingPanel.Size = new System.Drawing.Size(340, 24);
-			this.autoTheftTowingPanel.TabIndex = 10;
-			this.autoTheftTowingPanel.Visible = false;
+			this.designatedShopPanel.Controls.Add(this.designatedShopStandardBox);
+			this.designatedShopPanel.Controls.Add(this.designatedShopActualBox);
+			this.designatedShopPanel.Controls.Add(this.designatedShopNumeric);
+			this.designatedShopPanel.Location = new System.Drawing.Point(168, 352);
+			this.designatedShopPanel.Name = "designatedShopPanel";
+			this.designatedShopPanel.Size = new System.Drawing.Size(340, 24);
+			this.designatedShopPanel.TabIndex = 10;
+			this.designatedShopPanel.Visible = false;
 			// 
-			// autoTheftTowingStandardBox
+			// designatedShopStandardBox
 			// 
-			this.autoTheftTowingStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.autoTheftTowingStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.autoTheftTowingStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.autoTheftTowingStandardBox.Name = "autoTheftTowingStandardBox";
-			this.autoTheftTowingStandardBox.ReadOnly = true;
-			this.autoTheftTowingStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.autoTheftTowingStandardBox.TabIndex = 16;
+			this.designatedShopStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.designatedShopStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.designatedShopStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.designatedShopStandardBox.Name = "designatedShopStandardBox";
+			this.designatedShopStandardBox.ReadOnly = true;
+			this.designatedShopStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.designatedShopStandardBox.TabIndex = 16;
 			// 
-			// autoTheftTowingActualBox
+			// designatedShopActualBox
 			// 
-			this.autoTheftTowingActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.autoTheftTowingActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.autoTheftTowingActualBox.Location = new System.Drawing.Point(268, 0);
-			this.autoTheftTowingActualBox.Name = "autoTheftTowingActualBox";
-			this.autoTheftTowingActualBox.ReadOnly = true;
-			this.autoTheftTowingActualBox.Size = new System.Drawing.Size(64, 21);
-			this.autoTheftTowingActualBox.TabIndex = 14;
+			this.designatedShopActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.designatedShopActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.designatedShopActualBox.Location = new System.Drawing.Point(268, 0);
+			this.designatedShopActualBox.Name = "designatedShopActualBox";
+			this.designatedShopActualBox.ReadOnly = true;
+			this.designatedShopActualBox.Size = new System.Drawing.Size(64, 21);
+			this.designatedShopActualBox.TabIndex = 14;
 			// 
-			// autoTheftTowingNumeric
+			// designatedShopNumeric
 			// 
-			this.autoTheftTowingNumeric.DecimalPlaces = 2;
-			this.autoTheftTowingNumeric.Enabled = false;
-			this.autoTheftTowingNumeric.Location = new System.Drawing.Point(136, 0);
-			this.autoTheftTowingNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.autoTheftTowingNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.autoTheftTowingNumeric.Name = "autoTheftTowingNumeric";
-			this.autoTheftTowingNumeric.Size = new System.Drawing.Size(50, 21);
-			this.autoTheftTowingNumeric.TabIndex = 11;
-			this.autoTheftTowingNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.designatedShopNumeric.DecimalPlaces = 2;
+			this.designatedShopNumeric.Enabled = false;
+			this.designatedShopNumeric.Location = new System.Drawing.Point(136, 0);
+			this.designatedShopNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.designatedShopNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.designatedShopNumeric.Name = "designatedShopNumeric";
+			this.designatedShopNumeric.Size = new System.Drawing.Size(50, 21);
+			this.designatedShopNumeric.TabIndex = 11;
+			this.designatedShopNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// environmentTowingCheck
 			// 
@@ -3233,14 +3233,14 @@ namespace AutoInsurancePremium
 			this.serviceAreaTowingNumeric.TabIndex = 11;
 			this.serviceAreaTowingNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// autoTheftTowingCheck
+			// designatedShopCheck
 			// 
-			this.autoTheftTowingCheck.Location = new System.Drawing.Point(8, 352);
-			this.autoTheftTowingCheck.Name = "autoTheftTowingCheck";
-			this.autoTheftTowingCheck.Size = new System.Drawing.Size(160, 24);
-			this.autoTheftTowingCheck.TabIndex = 12;
-			this.autoTheftTowingCheck.Text = "指定专修厂特约条款";
-			this.autoTheftTowingCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
+			this.designatedShopCheck.Location = new System.Drawing.Point(8, 352);
+			this.designatedShopCheck.Name = "designatedShopCheck";
+			this.designatedShopCheck.Size = new System.Drawing.Size(160, 24);
+			this.designatedShopCheck.TabIndex = 12;
+			this.designatedShopCheck.Text = "指定专修厂特约条款";
+			this.designatedShopCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
 			// RepairPeriodExpenseCheck
 			// 
@@ -3351,20 +3351,20 @@ namespace AutoInsurancePremium
 			this.serviceAreaTowingCheck.Text = "法律服务特约条款";
 			this.serviceAreaTowingCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
-			// rescueExpenseTowingPanel
+			// RepairPeriodExpensePanel
 			// 
-			this.rescueExpenseTowingPanel.Controls.Add(this.label36);
-			this.rescueExpenseTowingPanel.Controls.Add(this.rescueExpenseTowingStandardBox);
-			this.rescueExpenseTowingPanel.Controls.Add(this.rescueExpenseTowingActualBox);
-			this.rescueExpenseTowingPanel.Controls.Add(this.tb_daymoney_xlqjfybctytk);
-			this.rescueExpenseTowingPanel.Controls.Add(this.rescueExpenseTowingNumeric);
-			this.rescueExpenseTowingPanel.Controls.Add(this.RepairDaysBox);
-			this.rescueExpenseTowingPanel.Controls.Add(this.label37);
-			this.rescueExpenseTowingPanel.Location = new System.Drawing.Point(168, 328);
-			this.rescueExpenseTowingPanel.Name = "RepairPeriodExpensePanel";
-			this.rescueExpenseTowingPanel.Size = new System.Drawing.Size(340, 24);
-			this.rescueExpenseTowingPanel.TabIndex = 11;
-			this.rescueExpenseTowingPanel.Visible = false;
+			this.RepairPeriodExpensePanel.Controls.Add(this.label36);
+			this.RepairPeriodExpensePanel.Controls.Add(this.repairPeriodExpenseStandardBox);
+			this.RepairPeriodExpensePanel.Controls.Add(this.repairPeriodExpenseActualBox);
+			this.RepairPeriodExpensePanel.Controls.Add(this.tb_daymoney_xlqjfybctytk);
+			this.RepairPeriodExpensePanel.Controls.Add(this.repairPeriodExpenseNumeric);
+			this.RepairPeriodExpensePanel.Controls.Add(this.RepairDaysBox);
+			this.RepairPeriodExpensePanel.Controls.Add(this.label37);
+			this.RepairPeriodExpensePanel.Location = new System.Drawing.Point(168, 328);
+			this.RepairPeriodExpensePanel.Name = "RepairPeriodExpensePanel";
+			this.RepairPeriodExpensePanel.Size = new System.Drawing.Size(340, 24);
+			this.RepairPeriodExpensePanel.TabIndex = 11;
+			this.RepairPeriodExpensePanel.Visible = false;
 			// 
 			// label36
 			// 
@@ -3375,25 +3375,25 @@ namespace AutoInsurancePremium
 			this.label36.Text = "元";
 			this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// rescueExpenseTowingStandardBox
+			// repairPeriodExpenseStandardBox
 			// 
-			this.rescueExpenseTowingStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.rescueExpenseTowingStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.rescueExpenseTowingStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.rescueExpenseTowingStandardBox.Name = "rescueExpenseTowingStandardBox";
-			this.rescueExpenseTowingStandardBox.ReadOnly = true;
-			this.rescueExpenseTowingStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.rescueExpenseTowingStandardBox.TabIndex = 16;
+			this.repairPeriodExpenseStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.repairPeriodExpenseStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.repairPeriodExpenseStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.repairPeriodExpenseStandardBox.Name = "repairPeriodExpenseStandardBox";
+			this.repairPeriodExpenseStandardBox.ReadOnly = true;
+			this.repairPeriodExpenseStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.repairPeriodExpenseStandardBox.TabIndex = 16;
 			// 
-			// rescueExpenseTowingActualBox
+			// repairPeriodExpenseActualBox
 			// 
-			this.rescueExpenseTowingActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.rescueExpenseTowingActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.rescueExpenseTowingActualBox.Location = new System.Drawing.Point(268, 0);
-			this.rescueExpenseTowingActualBox.Name = "rescueExpenseTowingActualBox";
-			this.rescueExpenseTowingActualBox.ReadOnly = true;
-			this.rescueExpenseTowingActualBox.Size = new System.Drawing.Size(64, 21);
-			this.rescueExpenseTowingActualBox.TabIndex = 14;
+			this.repairPeriodExpenseActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.repairPeriodExpenseActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.repairPeriodExpenseActualBox.Location = new System.Drawing.Point(268, 0);
+			this.repairPeriodExpenseActualBox.Name = "repairPeriodExpenseActualBox";
+			this.repairPeriodExpenseActualBox.ReadOnly = true;
+			this.repairPeriodExpenseActualBox.Size = new System.Drawing.Size(64, 21);
+			this.repairPeriodExpenseActualBox.TabIndex = 14;
 			// 
 			// tb_daymoney_xlqjfybctytk
 			// 
@@ -3405,17 +3405,17 @@ namespace AutoInsurancePremium
 			this.tb_daymoney_xlqjfybctytk.TabIndex = 15;
 			this.tb_daymoney_xlqjfybctytk.Leave += new System.EventHandler(this.num_input_check);
 			// 
-			// rescueExpenseTowingNumeric
+			// repairPeriodExpenseNumeric
 			// 
-			this.rescueExpenseTowingNumeric.DecimalPlaces = 2;
-			this.rescueExpenseTowingNumeric.Enabled = false;
-			this.rescueExpenseTowingNumeric.Location = new System.Drawing.Point(136, 0);
-			this.rescueExpenseTowingNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
-			this.rescueExpenseTowingNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
-			this.rescueExpenseTowingNumeric.Name = "rescueExpenseTowingNumeric";
-			this.rescueExpenseTowingNumeric.Size = new System.Drawing.Size(50, 21);
-			this.rescueExpenseTowingNumeric.TabIndex = 11;
-			this.rescueExpenseTowingNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.repairPeriodExpenseNumeric.DecimalPlaces = 2;
+			this.repairPeriodExpenseNumeric.Enabled = false;
+			this.repairPeriodExpenseNumeric.Location = new System.Drawing.Point(136, 0);
+			this.repairPeriodExpenseNumeric.Maximum = new decimal(new int[] { 199, 0, 0, 0 });
+			this.repairPeriodExpenseNumeric.Minimum = new decimal(new int[] { 199, 0, 0, -2147483648 });
+			this.repairPeriodExpenseNumeric.Name = "repairPeriodExpenseNumeric";
+			this.repairPeriodExpenseNumeric.Size = new System.Drawing.Size(50, 21);
+			this.repairPeriodExpenseNumeric.TabIndex = 11;
+			this.repairPeriodExpenseNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// RepairDaysBox
 			// 
@@ -3550,35 +3550,35 @@ namespace AutoInsurancePremium
 			this.fuelTowingCheck.Text = "救援费用特约条款";
 			this.fuelTowingCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
-			// driverSeatbeltPanel
+			// holidayAreaPanel
 			// 
-			this.driverSeatbeltPanel.Controls.Add(this.driverSeatbeltStandardBox);
-			this.driverSeatbeltPanel.Controls.Add(this.driverSeatbeltActualBox);
-			this.driverSeatbeltPanel.Location = new System.Drawing.Point(168, 160);
-			this.driverSeatbeltPanel.Name = "driverSeatbeltPanel";
-			this.driverSeatbeltPanel.Size = new System.Drawing.Size(340, 24);
-			this.driverSeatbeltPanel.TabIndex = 12;
-			this.driverSeatbeltPanel.Visible = false;
+			this.holidayAreaPanel.Controls.Add(this.holidayAreaStandardBox);
+			this.holidayAreaPanel.Controls.Add(this.holidayAreaActualBox);
+			this.holidayAreaPanel.Location = new System.Drawing.Point(168, 160);
+			this.holidayAreaPanel.Name = "holidayAreaPanel";
+			this.holidayAreaPanel.Size = new System.Drawing.Size(340, 24);
+			this.holidayAreaPanel.TabIndex = 12;
+			this.holidayAreaPanel.Visible = false;
 			// 
-			// driverSeatbeltStandardBox
+			// holidayAreaStandardBox
 			// 
-			this.driverSeatbeltStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.driverSeatbeltStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.driverSeatbeltStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.driverSeatbeltStandardBox.Name = "driverSeatbeltStandardBox";
-			this.driverSeatbeltStandardBox.ReadOnly = true;
-			this.driverSeatbeltStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.driverSeatbeltStandardBox.TabIndex = 16;
+			this.holidayAreaStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.holidayAreaStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.holidayAreaStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.holidayAreaStandardBox.Name = "holidayAreaStandardBox";
+			this.holidayAreaStandardBox.ReadOnly = true;
+			this.holidayAreaStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.holidayAreaStandardBox.TabIndex = 16;
 			// 
-			// driverSeatbeltActualBox
+			// holidayAreaActualBox
 			// 
-			this.driverSeatbeltActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.driverSeatbeltActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.driverSeatbeltActualBox.Location = new System.Drawing.Point(268, 0);
-			this.driverSeatbeltActualBox.Name = "driverSeatbeltActualBox";
-			this.driverSeatbeltActualBox.ReadOnly = true;
-			this.driverSeatbeltActualBox.Size = new System.Drawing.Size(64, 21);
-			this.driverSeatbeltActualBox.TabIndex = 14;
+			this.holidayAreaActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.holidayAreaActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.holidayAreaActualBox.Location = new System.Drawing.Point(268, 0);
+			this.holidayAreaActualBox.Name = "holidayAreaActualBox";
+			this.holidayAreaActualBox.ReadOnly = true;
+			this.holidayAreaActualBox.Size = new System.Drawing.Size(64, 21);
+			this.holidayAreaActualBox.TabIndex = 14;
 			// 
 			// mirrorPlatePanel
 			// 
@@ -3702,14 +3702,14 @@ namespace AutoInsurancePremium
 			this.safetyDeviceTowingNumeric.TabIndex = 11;
 			this.safetyDeviceTowingNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// driverSeatbeltCheck
+			// holidayAreaCheck
 			// 
-			this.driverSeatbeltCheck.Location = new System.Drawing.Point(8, 160);
-			this.driverSeatbeltCheck.Name = "driverSeatbeltCheck";
-			this.driverSeatbeltCheck.Size = new System.Drawing.Size(140, 24);
-			this.driverSeatbeltCheck.TabIndex = 12;
-			this.driverSeatbeltCheck.Text = "节假日行驶区域扩展";
-			this.driverSeatbeltCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
+			this.holidayAreaCheck.Location = new System.Drawing.Point(8, 160);
+			this.holidayAreaCheck.Name = "holidayAreaCheck";
+			this.holidayAreaCheck.Size = new System.Drawing.Size(140, 24);
+			this.holidayAreaCheck.TabIndex = 12;
+			this.holidayAreaCheck.Text = "节假日行驶区域扩展";
+			this.holidayAreaCheck.CheckedChanged += new System.EventHandler(this.chk_tytkxz_CheckedChanged);
 			// 
 			// vehicleCompleteTowingPanel
 			// 
@@ -3805,24 +3805,24 @@ namespace AutoInsurancePremium
 			this.tabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			this.groupBox1.ResumeLayout(false);
-			this.bodyScratchPanel.ResumeLayout(false);
-			this.bodyScratchPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.bodyScratchNumeric)).EndInit();
+			this.EquipmentLossPanel.ResumeLayout(false);
+			this.EquipmentLossPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.equipmentLossNumeric)).EndInit();
 			this.thirdPartyLiabilityPanel.ResumeLayout(false);
 			this.thirdPartyLiabilityPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.thirdPartyLiabilityNumeric)).EndInit();
-			this.theftPanel.ResumeLayout(false);
-			this.theftPanel.PerformLayout();
+			this.VehicleDamagePanel.ResumeLayout(false);
+			this.VehicleDamagePanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.vehicleDamageNumeric)).EndInit();
+			this.TheftPanel.ResumeLayout(false);
+			this.TheftPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theftNumeric)).EndInit();
-			this.glassPanel.ResumeLayout(false);
-			this.glassPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.glassNumeric)).EndInit();
 			this.driverPassengerSeatPanel.ResumeLayout(false);
 			this.driverPassengerSeatPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csry_sj)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csry_ck)).EndInit();
-			this.waterDamagePanel.ResumeLayout(false);
-			this.waterDamagePanel.PerformLayout();
+			this.GlassBreakagePanel.ResumeLayout(false);
+			this.GlassBreakagePanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_blddpsx)).EndInit();
 			this.spontaneousCombustionPanel.ResumeLayout(false);
 			this.spontaneousCombustionPanel.PerformLayout();
@@ -3837,27 +3837,27 @@ namespace AutoInsurancePremium
 			this.nonMotorLiabilityPanel.ResumeLayout(false);
 			this.nonMotorLiabilityPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.nonMotorLiabilityNumeric)).EndInit();
-			this.driverLiabilityPanel.ResumeLayout(false);
-			this.driverLiabilityPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.driverLiabilityNumeric)).EndInit();
-			this.passengerLiabilityPanel.ResumeLayout(false);
-			this.passengerLiabilityPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.passengerLiabilityNumeric)).EndInit();
+			this.mentalDamagePanel.ResumeLayout(false);
+			this.mentalDamagePanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.mentalDamageNumeric)).EndInit();
+			this.CargoLiabilityPanel.ResumeLayout(false);
+			this.CargoLiabilityPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.cargoLiabilityNumeric)).EndInit();
 			this.specialCargoPanel.ResumeLayout(false);
 			this.specialCargoPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialCargoNumeric)).EndInit();
 			this.scratchWithoutTraceCoverPanel.ResumeLayout(false);
 			this.scratchWithoutTraceCoverPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_clddshx)).EndInit();
+			this.specialVehicleExtensionPanel.ResumeLayout(false);
+			this.specialVehicleExtensionPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.specialVehicleExtensionNumeric)).EndInit();
 			this.specialVehicleEquipmentPanel.ResumeLayout(false);
 			this.specialVehicleEquipmentPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialVehicleEquipmentNumeric)).EndInit();
-			this.specialVehicleBodyPanel.ResumeLayout(false);
-			this.specialVehicleBodyPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.specialVehicleBodyNumeric)).EndInit();
-			this.windowGlassLiabilityPanel.ResumeLayout(false);
-			this.windowGlassLiabilityPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.windowGlassLiabilityNumeric)).EndInit();
+			this.dutyFreeLiabilityPanel.ResumeLayout(false);
+			this.dutyFreeLiabilityPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.dutyFreeLiabilityNumeric)).EndInit();
 			this.roadsideLiabilityPanel.ResumeLayout(false);
 			this.roadsideLiabilityPanel.PerformLayout();
 			this.compulsoryPanel.ResumeLayout(false);
@@ -3869,21 +3869,21 @@ namespace AutoInsurancePremium
 			this.passengerExemptionPanel.ResumeLayout(false);
 			this.passengerExemptionPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.passengerExemptionNumeric)).EndInit();
-			this.windshieldExemptionPanel.ResumeLayout(false);
-			this.windshieldExemptionPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.windshieldExemptionNumeric)).EndInit();
-			this.mirrorExemptionPanel.ResumeLayout(false);
-			this.mirrorExemptionPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.mirrorExemptionNumeric)).EndInit();
 			this.theftExemptionPanel.ResumeLayout(false);
 			this.theftExemptionPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theftExemptionNumeric)).EndInit();
+			this.mirrorExemptionPanel.ResumeLayout(false);
+			this.mirrorExemptionPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.mirrorExemptionNumeric)).EndInit();
+			this.vehicleDamageExemptionPanel.ResumeLayout(false);
+			this.vehicleDamageExemptionPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.vehicleDamageExemptionNumeric)).EndInit();
 			this.waterExemptionPanel.ResumeLayout(false);
 			this.waterExemptionPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.waterExemptionNumeric)).EndInit();
-			this.autoTheftTowingPanel.ResumeLayout(false);
-			this.autoTheftTowingPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.autoTheftTowingNumeric)).EndInit();
+			this.designatedShopPanel.ResumeLayout(false);
+			this.designatedShopPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.designatedShopNumeric)).EndInit();
 			this.serviceAreaTowingPanel.ResumeLayout(false);
 			this.serviceAreaTowingPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.serviceAreaTowingNumeric)).EndInit();
@@ -3892,16 +3892,16 @@ namespace AutoInsurancePremium
 			((System.ComponentModel.ISupportInitialize)(this.environmentTowingNumeric)).EndInit();
 			this.accidentRescueTowingPanel.ResumeLayout(false);
 			this.accidentRescueTowingPanel.PerformLayout();
-			this.rescueExpenseTowingPanel.ResumeLayout(false);
-			this.rescueExpenseTowingPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.rescueExpenseTowingNumeric)).EndInit();
+			this.RepairPeriodExpensePanel.ResumeLayout(false);
+			this.RepairPeriodExpensePanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.repairPeriodExpenseNumeric)).EndInit();
 			this.returnTrainTowingPanel.ResumeLayout(false);
 			this.returnTrainTowingPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_ghxctytk)).EndInit();
 			this.fuelTowingPanel.ResumeLayout(false);
 			this.fuelTowingPanel.PerformLayout();
-			this.driverSeatbeltPanel.ResumeLayout(false);
-			this.driverSeatbeltPanel.PerformLayout();
+			this.holidayAreaPanel.ResumeLayout(false);
+			this.holidayAreaPanel.PerformLayout();
 			this.mirrorPlatePanel.ResumeLayout(false);
 			this.mirrorPlatePanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_csmpetytk)).EndInit();
@@ -4010,11 +4010,11 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage1;
 		private System.Windows.Forms.GroupBox groupBox1;
-		private System.Windows.Forms.Panel bodyScratchPanel;
-		private System.Windows.Forms.TextBox bodyScratchStandardBox;
-		private System.Windows.Forms.TextBox bodyScratchActualBox;
+		private System.Windows.Forms.Panel EquipmentLossPanel;
+		private System.Windows.Forms.TextBox equipmentLossStandardBox;
+		private System.Windows.Forms.TextBox equipmentLossActualBox;
 		private System.Windows.Forms.TextBox EquipmentLossAmountBox;
-		private System.Windows.Forms.NumericUpDown bodyScratchNumeric;
+		private System.Windows.Forms.NumericUpDown equipmentLossNumeric;
 		private System.Windows.Forms.Label label10;
 		private System.Windows.Forms.Panel thirdPartyLiabilityPanel;
 		private System.Windows.Forms.TextBox thirdPartyLiabilityStandardBox;
@@ -4022,17 +4022,17 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.ComboBox thirdPartyLiabilityCoefficientBox;
 		private System.Windows.Forms.NumericUpDown thirdPartyLiabilityNumeric;
 		private System.Windows.Forms.Label label6;
-		private System.Windows.Forms.Panel theftPanel;
+		private System.Windows.Forms.Panel VehicleDamagePanel;
+		private System.Windows.Forms.TextBox vehicleDamageStandardBox;
+		private System.Windows.Forms.TextBox vehicleDamageActualBox;
+		private System.Windows.Forms.NumericUpDown vehicleDamageNumeric;
+		private System.Windows.Forms.TextBox vehicleDamageCoefficientBox;
+		private System.Windows.Forms.Label label17;
+		private System.Windows.Forms.Panel TheftPanel;
 		private System.Windows.Forms.TextBox theftStandardBox;
 		private System.Windows.Forms.TextBox theftActualBox;
-		private System.Windows.Forms.NumericUpDown theftNumeric;
 		private System.Windows.Forms.TextBox theftCoefficientBox;
-		private System.Windows.Forms.Label label17;
-		private System.Windows.Forms.Panel glassPanel;
-		private System.Windows.Forms.TextBox glassStandardBox;
-		private System.Windows.Forms.TextBox glassActualBox;
-		private System.Windows.Forms.TextBox glassCoefficientBox;
-		private System.Windows.Forms.NumericUpDown glassNumeric;
+		private System.Windows.Forms.NumericUpDown theftNumeric;
 		private System.Windows.Forms.Label label18;
 		private System.Windows.Forms.Panel driverPassengerSeatPanel;
 		private System.Windows.Forms.TextBox driverPassengerSeatStandardBox;
@@ -4047,12 +4047,12 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox passengerSeatActualBox;
 		private System.Windows.Forms.CheckBox DriverSeatCheck;
 		private System.Windows.Forms.CheckBox PassengerSeatOptionCheck;
-		private System.Windows.Forms.Panel waterDamagePanel;
+		private System.Windows.Forms.Panel GlassBreakagePanel;
 		private System.Windows.Forms.NumericUpDown udp_blddpsx;
-		private System.Windows.Forms.TextBox waterDamageStandardBox;
-		private System.Windows.Forms.TextBox waterDamageActualBox;
+		private System.Windows.Forms.TextBox glassBreakageStandardBox;
+		private System.Windows.Forms.TextBox glassBreakageActualBox;
 		private System.Windows.Forms.Label label25;
-		private System.Windows.Forms.ComboBox waterDamageCategoryBox;
+		private System.Windows.Forms.ComboBox glassBreakageCategoryBox;
 		private System.Windows.Forms.Panel spontaneousCombustionPanel;
 		private System.Windows.Forms.NumericUpDown spontaneousCombustionNumeric;
 		private System.Windows.Forms.TextBox spontaneousCombustionStandardBox;
@@ -4089,18 +4089,18 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox nonMotorLiabilityStandardBox;
 		private System.Windows.Forms.TextBox nonMotorLiabilityActualBox;
 		private System.Windows.Forms.ComboBox nonMotorLiabilityCoefficientBox;
-		private System.Windows.Forms.CheckBox driverLiabilityCheck;
-		private System.Windows.Forms.Panel driverLiabilityPanel;
-		private System.Windows.Forms.NumericUpDown driverLiabilityNumeric;
-		private System.Windows.Forms.TextBox driverLiabilityStandardBox;
-		private System.Windows.Forms.TextBox driverLiabilityActualBox;
-		private System.Windows.Forms.ComboBox driverLiabilityCoefficientBox;
+		private System.Windows.Forms.CheckBox mentalDamageCheck;
+		private System.Windows.Forms.Panel mentalDamagePanel;
+		private System.Windows.Forms.NumericUpDown mentalDamageNumeric;
+		private System.Windows.Forms.TextBox mentalDamageStandardBox;
+		private System.Windows.Forms.TextBox mentalDamageActualBox;
+		private System.Windows.Forms.ComboBox mentalDamageCoefficientBox;
 		private System.Windows.Forms.CheckBox CargoLiabilityCheck;
-		private System.Windows.Forms.Panel passengerLiabilityPanel;
-		private System.Windows.Forms.TextBox passengerLiabilityStandardBox;
-		private System.Windows.Forms.TextBox passengerLiabilityActualBox;
+		private System.Windows.Forms.Panel CargoLiabilityPanel;
+		private System.Windows.Forms.TextBox cargoLiabilityStandardBox;
+		private System.Windows.Forms.TextBox cargoLiabilityActualBox;
 		private System.Windows.Forms.TextBox CargoAmountBox;
-		private System.Windows.Forms.NumericUpDown passengerLiabilityNumeric;
+		private System.Windows.Forms.NumericUpDown cargoLiabilityNumeric;
 		private System.Windows.Forms.CheckBox CarriedItemsCheck;
 		private System.Windows.Forms.Panel specialCargoPanel;
 		private System.Windows.Forms.TextBox specialCargoStandardBox;
@@ -4112,21 +4112,21 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox scratchWithoutTraceStandardBox;
 		private System.Windows.Forms.TextBox scratchWithoutTraceActualBox;
 		private System.Windows.Forms.CheckBox scratchWithoutTraceCheck;
+		private System.Windows.Forms.CheckBox specialVehicleExtensionCheck;
+		private System.Windows.Forms.Panel specialVehicleExtensionPanel;
+		private System.Windows.Forms.NumericUpDown specialVehicleExtensionNumeric;
+		private System.Windows.Forms.TextBox specialVehicleExtensionStandardBox;
+		private System.Windows.Forms.TextBox specialVehicleExtensionActualBox;
 		private System.Windows.Forms.CheckBox specialVehicleEquipmentCheck;
 		private System.Windows.Forms.Panel specialVehicleEquipmentPanel;
 		private System.Windows.Forms.NumericUpDown specialVehicleEquipmentNumeric;
 		private System.Windows.Forms.TextBox specialVehicleEquipmentStandardBox;
 		private System.Windows.Forms.TextBox specialVehicleEquipmentActualBox;
-		private System.Windows.Forms.CheckBox specialVehicleBodyCheck;
-		private System.Windows.Forms.Panel specialVehicleBodyPanel;
-		private System.Windows.Forms.NumericUpDown specialVehicleBodyNumeric;
-		private System.Windows.Forms.TextBox specialVehicleBodyStandardBox;
-		private System.Windows.Forms.TextBox specialVehicleBodyActualBox;
-		private System.Windows.Forms.Panel windowGlassLiabilityPanel;
-		private System.Windows.Forms.NumericUpDown windowGlassLiabilityNumeric;
-		private System.Windows.Forms.TextBox windowGlassLiabilityStandardBox;
-		private System.Windows.Forms.TextBox windowGlassLiabilityActualBox;
-		private System.Windows.Forms.CheckBox windowGlassLiabilityCheck;
+		private System.Windows.Forms.Panel dutyFreeLiabilityPanel;
+		private System.Windows.Forms.NumericUpDown dutyFreeLiabilityNumeric;
+		private System.Windows.Forms.TextBox dutyFreeLiabilityStandardBox;
+		private System.Windows.Forms.TextBox dutyFreeLiabilityActualBox;
+		private System.Windows.Forms.CheckBox dutyFreeLiabilityCheck;
 		private System.Windows.Forms.CheckBox roadsideLiabilityCheck;
 		private System.Windows.Forms.Panel roadsideLiabilityPanel;
 		private System.Windows.Forms.TextBox roadsideLiabilityStandardBox;
@@ -4146,42 +4146,42 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.Label label33;
 		private System.Windows.Forms.Label label34;
 		private System.Windows.Forms.Label label35;
-		private System.Windows.Forms.CheckBox theftExemptionCheck;
+		private System.Windows.Forms.CheckBox vehicleDamageExemptionCheck;
 		private System.Windows.Forms.CheckBox waterExemptionCheck;
 		private System.Windows.Forms.Panel passengerExemptionPanel;
 		private System.Windows.Forms.NumericUpDown passengerExemptionNumeric;
 		private System.Windows.Forms.TextBox passengerExemptionStandardBox;
 		private System.Windows.Forms.TextBox passengerExemptionActualBox;
 		private System.Windows.Forms.CheckBox passengerExemptionCheck;
-		private System.Windows.Forms.CheckBox windshieldExemptionCheck;
-		private System.Windows.Forms.Panel windshieldExemptionPanel;
-		private System.Windows.Forms.NumericUpDown windshieldExemptionNumeric;
-		private System.Windows.Forms.TextBox windshieldExemptionStandardBox;
-		private System.Windows.Forms.TextBox windshieldExemptionActualBox;
+		private System.Windows.Forms.CheckBox theftExemptionCheck;
+		private System.Windows.Forms.Panel theftExemptionPanel;
+		private System.Windows.Forms.NumericUpDown theftExemptionNumeric;
+		private System.Windows.Forms.TextBox theftExemptionStandardBox;
+		private System.Windows.Forms.TextBox theftExemptionActualBox;
 		private System.Windows.Forms.Panel mirrorExemptionPanel;
 		private System.Windows.Forms.NumericUpDown mirrorExemptionNumeric;
 		private System.Windows.Forms.TextBox mirrorExemptionStandardBox;
 		private System.Windows.Forms.TextBox mirrorExemptionActualBox;
 		private System.Windows.Forms.CheckBox mirrorExemptionCheck;
-		private System.Windows.Forms.Panel theftExemptionPanel;
-		private System.Windows.Forms.NumericUpDown theftExemptionNumeric;
-		private System.Windows.Forms.TextBox theftExemptionStandardBox;
-		private System.Windows.Forms.TextBox theftExemptionActualBox;
+		private System.Windows.Forms.Panel vehicleDamageExemptionPanel;
+		private System.Windows.Forms.NumericUpDown vehicleDamageExemptionNumeric;
+		private System.Windows.Forms.TextBox vehicleDamageExemptionStandardBox;
+		private System.Windows.Forms.TextBox vehicleDamageExemptionActualBox;
 		private System.Windows.Forms.Panel waterExemptionPanel;
 		private System.Windows.Forms.NumericUpDown waterExemptionNumeric;
 		private System.Windows.Forms.TextBox waterExemptionStandardBox;
 		private System.Windows.Forms.TextBox waterExemptionActualBox;
-		private System.Windows.Forms.Panel autoTheftTowingPanel;
-		private System.Windows.Forms.TextBox autoTheftTowingStandardBox;
-		private System.Windows.Forms.TextBox autoTheftTowingActualBox;
-		private System.Windows.Forms.NumericUpDown autoTheftTowingNumeric;
+		private System.Windows.Forms.Panel designatedShopPanel;
+		private System.Windows.Forms.TextBox designatedShopStandardBox;
+		private System.Windows.Forms.TextBox designatedShopActualBox;
+		private System.Windows.Forms.NumericUpDown designatedShopNumeric;
 		private System.Windows.Forms.CheckBox environmentTowingCheck;
 		private System.Windows.Forms.Panel serviceAreaTowingPanel;
 		private System.Windows.Forms.TextBox serviceAreaTowingStandardBox;
 		private System.Windows.Forms.TextBox serviceAreaTowingActualBox;
 		private System.Windows.Forms.ComboBox serviceAreaTowingBox;
 		private System.Windows.Forms.NumericUpDown serviceAreaTowingNumeric;
-		private System.Windows.Forms.CheckBox autoTheftTowingCheck;
+		private System.Windows.Forms.CheckBox designatedShopCheck;
 		private System.Windows.Forms.CheckBox RepairPeriodExpenseCheck;
 		private System.Windows.Forms.Panel environmentTowingPanel;
 		private System.Windows.Forms.TextBox environmentTowingStandardBox;
@@ -4193,12 +4193,12 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox accidentRescueTowingActualBox;
 		private System.Windows.Forms.CheckBox accidentRescueTowingCheck;
 		private System.Windows.Forms.CheckBox serviceAreaTowingCheck;
-		private System.Windows.Forms.Panel rescueExpenseTowingPanel;
+		private System.Windows.Forms.Panel RepairPeriodExpensePanel;
 		private System.Windows.Forms.Label label36;
-		private System.Windows.Forms.TextBox rescueExpenseTowingStandardBox;
-		private System.Windows.Forms.TextBox rescueExpenseTowingActualBox;
+		private System.Windows.Forms.TextBox repairPeriodExpenseStandardBox;
+		private System.Windows.Forms.TextBox repairPeriodExpenseActualBox;
 		private System.Windows.Forms.TextBox tb_daymoney_xlqjfybctytk;
-		private System.Windows.Forms.NumericUpDown rescueExpenseTowingNumeric;
+		private System.Windows.Forms.NumericUpDown repairPeriodExpenseNumeric;
 		private System.Windows.Forms.TextBox RepairDaysBox;
 		private System.Windows.Forms.Label label37;
 		private System.Windows.Forms.Panel returnTrainTowingPanel;
@@ -4212,9 +4212,9 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox fuelTowingStandardBox;
 		private System.Windows.Forms.TextBox fuelTowingActualBox;
 		private System.Windows.Forms.CheckBox fuelTowingCheck;
-		private System.Windows.Forms.Panel driverSeatbeltPanel;
-		private System.Windows.Forms.TextBox driverSeatbeltStandardBox;
-		private System.Windows.Forms.TextBox driverSeatbeltActualBox;
+		private System.Windows.Forms.Panel holidayAreaPanel;
+		private System.Windows.Forms.TextBox holidayAreaStandardBox;
+		private System.Windows.Forms.TextBox holidayAreaActualBox;
 		private System.Windows.Forms.Panel mirrorPlatePanel;
 		private System.Windows.Forms.TextBox mirrorPlateStandardBox;
 		private System.Windows.Forms.TextBox mirrorPlateActualBox;
@@ -4226,7 +4226,7 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox safetyDeviceTowingActualBox;
 		private System.Windows.Forms.TextBox SeatBeltAmountBox;
 		private System.Windows.Forms.NumericUpDown safetyDeviceTowingNumeric;
-		private System.Windows.Forms.CheckBox driverSeatbeltCheck;
+		private System.Windows.Forms.CheckBox holidayAreaCheck;
 		private System.Windows.Forms.Panel vehicleCompleteTowingPanel;
 		private System.Windows.Forms.TextBox vehicleCompleteTowingStandardBox;
 		private System.Windows.Forms.TextBox vehicleCompleteTowingActualBox;

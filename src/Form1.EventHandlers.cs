@@ -68,11 +68,11 @@ namespace AutoInsurancePremium
             if (NewVehiclePriceBox.Text.Trim() != "")
             {
                 // The insured value for theft starts as the new price and is not depreciated here.
-                theftCoefficientBox.Text = NewVehiclePriceBox.Text.Trim();
+                vehicleDamageCoefficientBox.Text = NewVehiclePriceBox.Text.Trim();
                 compute_zj();
             }
             else
-                theftCoefficientBox.Text = "0";
+                vehicleDamageCoefficientBox.Text = "0";
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace AutoInsurancePremium
                 // The same rounded value also goes to the two other boxes, so the later steps all
                 // start from one value.
                 spontaneousCombustionCoefficientBox.Text = Convert.ToString(System.Math.Round(final_price, 4));
-                glassCoefficientBox.Text = actualValueBox.Text;
+                theftCoefficientBox.Text = actualValueBox.Text;
 
             }
 
@@ -327,10 +327,10 @@ namespace AutoInsurancePremium
 
             //设置险种使用下面切换的combobox的默认Text
             thirdPartyLiabilityCoefficientBox.SelectedIndex = 0;
-            waterDamageCategoryBox.SelectedIndex = 0;
+            glassBreakageCategoryBox.SelectedIndex = 0;
             vehicleDamageAddOnCoefficientBox.SelectedIndex = 0;
             nonMotorLiabilityCoefficientBox.SelectedIndex = 0;
-            driverLiabilityCoefficientBox.SelectedIndex = 0;
+            mentalDamageCoefficientBox.SelectedIndex = 0;
             roadsideLiabilityCoefficientBox.SelectedIndex = 0;
             mirrorPlateBox.SelectedIndex = 0;
             serviceAreaTowingBox.SelectedIndex = 0;

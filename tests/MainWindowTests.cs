@@ -54,7 +54,7 @@ namespace AutoInsurancePremium.Tests
 				Ui.Get<CheckBox>(form, "VehicleDamageCheck").Checked = true;
 				Button compute = Ui.Get<Button>(form, "bt_comput");
 				compute.PerformClick();
-				Assert.Equal("1910", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+				Assert.Equal("1910", Ui.Get<TextBox>(form, "vehicleDamageStandardBox").Text);
 
 				List<string> said = Ui.Answer(() => Ui.Get<MenuItem>(form, "menuItem3").PerformClick(), dialog =>
 				{
@@ -66,7 +66,7 @@ namespace AutoInsurancePremium.Tests
 				Assert.Equal(new[] { "更改使用区域成功！" }, said);
 				Assert.Equal("当前费率区域:北京", Ui.Get<StatusBarPanel>(form, "st_pn_zone").Text);
 				compute.PerformClick();
-				Assert.Equal("2101", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+				Assert.Equal("2101", Ui.Get<TextBox>(form, "vehicleDamageStandardBox").Text);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace AutoInsurancePremium.Tests
 			using (Form1 form = Ui.StartMain())
 			{
 				CheckBox cover = Ui.Get<CheckBox>(form, "VehicleDamageCheck");
-				Panel coverPanel = Ui.Get<Panel>(form, "theftPanel");
+				Panel coverPanel = Ui.Get<Panel>(form, "VehicleDamagePanel");
 				Assert.False(coverPanel.Visible);
 				cover.Checked = true;
 				Assert.True(coverPanel.Visible);
-				Assert.False(Ui.Get<Panel>(form, "glassPanel").Visible);
+				Assert.False(Ui.Get<Panel>(form, "TheftPanel").Visible);
 				cover.Checked = false;
 				Assert.False(coverPanel.Visible);
 
@@ -247,7 +247,7 @@ namespace AutoInsurancePremium.Tests
 				Assert.Equal(0.6m, Ui.Get<NumericUpDown>(form, "udp_zjxs").Value);
 				Ui.Get<TextBox>(form, "NewVehiclePriceBox").Text = "10";
 				Assert.Equal("8.62", Ui.Get<TextBox>(form, "actualValueBox").Text);
-				Assert.Equal("10", Ui.Get<TextBox>(form, "theftCoefficientBox").Text);
+				Assert.Equal("10", Ui.Get<TextBox>(form, "vehicleDamageCoefficientBox").Text);
 
 				// depreciation stops at 80 per cent of the price
 				Ui.Get<DateTimePicker>(form, "dtp_初次登记").Value = new DateTime(2012, 3, 15);
@@ -265,7 +265,7 @@ namespace AutoInsurancePremium.Tests
 		{
 			Form1 form = Ui.StartMain();
 			EnterCar(form, "10");
-			foreach (string cover in new[] { "VehicleDamageCheck", "thirdPartyLiabilityCheck", "GlassBreakageCheck", "SelfIgnitionCheck", "sensitiveLossCheck", "compulsoryCheck", "theftExemptionCheck", "waterExemptionCheck" })
+			foreach (string cover in new[] { "VehicleDamageCheck", "thirdPartyLiabilityCheck", "GlassBreakageCheck", "SelfIgnitionCheck", "sensitiveLossCheck", "compulsoryCheck", "vehicleDamageExemptionCheck", "waterExemptionCheck" })
 				Ui.Get<CheckBox>(form, cover).Checked = true;
 			Ui.Get<ComboBox>(form, "thirdPartyLiabilityCoefficientBox").SelectedIndex = 1;
 			Ui.Get<ComboBox>(form, "cmb_无赔款折扣").SelectedValue = "0.7";
@@ -284,18 +284,18 @@ namespace AutoInsurancePremium.Tests
 				// standard: 车损 560 + 1.35 * 10 * 100; 三者 10万 974; 玻璃 10000 * 10 * 0.15 / 100; 自燃 10000 * 10 * 0.10 / 100;
 				// 涉水 1910 * 5 / 100; 交强 950; 不计免赔 1910 * 0.15 and 974 * 0.15. Actual: times 0.7, the waivers of the actual.
 				string[,] expected = {
-					{ "theftStandardBox", "1910" }, { "theftActualBox", "1337" },
+					{ "vehicleDamageStandardBox", "1910" }, { "vehicleDamageActualBox", "1337" },
 					{ "thirdPartyLiabilityStandardBox", "974" }, { "thirdPartyLiabilityActualBox", "681.8" },
-					{ "waterDamageStandardBox", "150" }, { "waterDamageActualBox", "105" },
+					{ "glassBreakageStandardBox", "150" }, { "glassBreakageActualBox", "105" },
 					{ "spontaneousCombustionStandardBox", "100" }, { "spontaneousCombustionActualBox", "70" },
 					{ "sensitiveLossStandardBox", "95.5" }, { "sensitiveLossActualBox", "66.85" },
 					{ "compulsoryStandardBox", "950" }, { "compulsoryActualBox", "950" },
-					{ "theftExemptionStandardBox", "286.5" }, { "theftExemptionActualBox", "200.55" },
+					{ "vehicleDamageExemptionStandardBox", "286.5" }, { "vehicleDamageExemptionActualBox", "200.55" },
 					{ "waterExemptionStandardBox", "146.1" }, { "waterExemptionActualBox", "102.27" },
 					{ "tb_all_bzbf", "4612.1" }, { "tb_all_sjbf", "3513.47" } };
 				for (int i = 0; i < expected.GetLength(0); i++)
 					Assert.Equal(expected[i, 0] + "=" + expected[i, 1], expected[i, 0] + "=" + Ui.Get<TextBox>(form, expected[i, 0]).Text);
-				Assert.Equal(15m, Ui.Get<NumericUpDown>(form, "theftExemptionNumeric").Value);
+				Assert.Equal(15m, Ui.Get<NumericUpDown>(form, "vehicleDamageExemptionNumeric").Value);
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace AutoInsurancePremium.Tests
 				Ui.Get<CheckBox>(form, "VehicleDamageCheck").Checked = true;
 				Assert.Equal(new[] { "\r\n请输入新车购置价!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
 				Assert.Equal("", Ui.Get<TextBox>(form, "tb_all_bzbf").Text);
-				Assert.Equal("", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+				Assert.Equal("", Ui.Get<TextBox>(form, "vehicleDamageStandardBox").Text);
 
 				Ui.Get<TextBox>(form, "NewVehiclePriceBox").Text = "1万";
 				Assert.Equal(new[] { "\r\n输入新车购置价不是数字格式!" }, Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
@@ -361,11 +361,11 @@ namespace AutoInsurancePremium.Tests
 				Assert.Empty(Ui.Answer(() => Ui.Get<Button>(form, "bt_comput").PerformClick()));
 
 				// 18 months fall in [1,2): 560 + 1.28 * 10 * 100
-				Assert.Equal("1840", Ui.Get<TextBox>(form, "theftStandardBox").Text);
+				Assert.Equal("1840", Ui.Get<TextBox>(form, "vehicleDamageStandardBox").Text);
 				// 保额100 + 0.9 * (150 - 100) / 50 * (保额100 - 保额50)
 				Assert.Equal("2595", Ui.Get<TextBox>(form, "thirdPartyLiabilityStandardBox").Text);
 				// 1.1 * 0.7 = 0.77 is held at 0.84 for 出入境
-				Assert.Equal("1545.6", Ui.Get<TextBox>(form, "theftActualBox").Text);
+				Assert.Equal("1545.6", Ui.Get<TextBox>(form, "vehicleDamageActualBox").Text);
 				Assert.Equal("2179.8", Ui.Get<TextBox>(form, "thirdPartyLiabilityActualBox").Text);
 			}
 		}
