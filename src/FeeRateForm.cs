@@ -76,9 +76,8 @@ namespace AutoInsurancePremium
 				init();
 
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
-				string message = ex.ToString();
 			}
 			finally
 			{ 
@@ -136,9 +135,8 @@ namespace AutoInsurancePremium
 					cmb_fields.ValueMember="fielddm";
 				}
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
-				string message = ex.ToString();
 				// decryp_db and then encryp_db run after any startup error, the same recovery used
 				// in the other catch blocks.
 				dbfun.decryp_db();
@@ -206,11 +204,10 @@ namespace AutoInsurancePremium
 						MessageBox.Show("保存成功！");
 					}
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
 				dbfun.decryp_db();
 				dbfun.encryp_db();
-				string message = ex.ToString();
 				if(n>0)
 					MessageBox.Show("成功保存了部分费率！","提示");
 				else
@@ -245,11 +242,10 @@ namespace AutoInsurancePremium
 				}
 				this.binddg(@" select * from "+this.cmb_tablename.SelectedValue+" where "+whereStr,this.cmb_tablename.SelectedValue.ToString(),this.cmb_tablename.Text);
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
 				dbfun.decryp_db();
 				dbfun.encryp_db();
-				string message = ex.ToString();
 				MessageBox.Show("查询费率记录时有错误发生，请检查查询条件！","错误");
 			}
 			finally
@@ -328,11 +324,10 @@ namespace AutoInsurancePremium
 					cmb_fields.ValueMember="fielddm";
 				}
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
 				dbfun.decryp_db();
 				dbfun.encryp_db();
-				string message = ex.ToString();
 			}
 			finally
 			{ 
@@ -449,11 +444,10 @@ namespace AutoInsurancePremium
 						break;
 				}
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
 				dbfun.decryp_db();
 				dbfun.encryp_db();
-				string message = ex.ToString();
 				MessageBox.Show("读取费率表时发生错误，请检查数据库完整！","错误");
 			}
 			finally
@@ -632,9 +626,8 @@ namespace AutoInsurancePremium
 				// number.
 				double tt = Convert.ToDouble(this.tb_changexs.Text.Trim());
 			} 
-			catch(Exception ex)
+			catch(Exception)
 			{ 
-				string message = ex.ToString();
 				MessageBox.Show("输入的值不是合法的数值！","输入费率值错误");
 				return;
 			}
@@ -1048,9 +1041,8 @@ namespace AutoInsurancePremium
 				File.Copy(tempfilename,dbfun.filename,true);
 				File.Delete(tempfilename);
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{ 
-				string message = ex.Message;
 			}
 
 			// Select * copies every column by position, so each _qg source table must have the

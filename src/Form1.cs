@@ -26,14 +26,13 @@ namespace AutoInsurancePremium
 		static void Main() 
 		{
 			// Any exception that escapes the message loop ends the program with one generic
-			// notice. The details are captured but not shown.
+			// notice. The details are not shown.
 			try
 			{
 				Application.Run(new Form1());
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
-				string message = ex.ToString();
 				MessageBox.Show("程序异常退出！","提示");
 			}
 		}
@@ -126,9 +125,8 @@ namespace AutoInsurancePremium
 				init();
 
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
-				string message = ex.ToString();
 				// Any failure during loading disables backup and restore, even for a registered
 				// copy.
 				menu_databak.Enabled=false;
@@ -295,7 +293,7 @@ namespace AutoInsurancePremium
 		{
 			try
 			{
-				double val=Convert.ToDouble(input);
+				Convert.ToDouble(input);
 			}
 			catch(Exception)
 			{

@@ -58,9 +58,8 @@ namespace AutoInsurancePremium
 				zoneCity=this.cmb_zone.Text;
 				MessageBox.Show("更改使用区域成功！");
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
-				string message = ex.ToString();
 				MessageBox.Show("更改使用区域的过程中有错误发生，可能需要重新更改！");
 			}
 			finally
