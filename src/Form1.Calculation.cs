@@ -580,16 +580,16 @@ namespace AutoInsurancePremium
                     this.result[13, 2] = "标准保费:" + carriedItemsStandard.ToString() + " = ( 责任限额:" + this.CarriedItemsAmountBox.Text + ") * 费率["
                         + dataTable.Rows[0]["随车携带物品责任险"].ToString() + "]/100 ) ";
                 }
-                if (this.scratchWithoutTraceCheck.Checked)
+                if (this.wheelDamageCheck.Checked)
                 {
                     hasWheel = 1;
-                    this.scratchWithoutTraceStandardBox.Text = "";
-                    this.scratchWithoutTraceActualBox.Text = "";
+                    this.wheelDamageStandardBox.Text = "";
+                    this.wheelDamageActualBox.Text = "";
                     // newCarPrice × 100 × rate is the same as 10000 × price × rate / 100, which
                     // matches the formula text shown.
                     wheelStandard = Math.Round(newCarPrice * 100 * Convert.ToDouble(dataTable.Rows[0]["车轮单独损坏险"]), 2);
                     wheelActual = wheelStandard;
-                    this.scratchWithoutTraceStandardBox.Text = wheelStandard.ToString();
+                    this.wheelDamageStandardBox.Text = wheelStandard.ToString();
                     this.result[14, 0] = "车轮单独损坏险";
                     this.result[14, 1] = ((this.udp_clddshx.Value != 0) ? ("<br>用户调整:" + this.udp_clddshx.Value.ToString() + "%") : "");
                     this.result[14, 2] = "标准保费:" + wheelStandard.ToString() + " = 新车购置价:10000*" + newCarPrice.ToString() + " * 费率[" + dataTable.Rows[0]["车轮单独损坏险"].ToString() + "]/100  ";
@@ -1249,7 +1249,7 @@ namespace AutoInsurancePremium
                 if (hasWheel == 1)
                 {
                     wheelActual = Math.Round(wheelStandard * coefficient * Convert.ToDouble(this.udp_clddshx.Value / 100 + 1), 2);
-                    this.scratchWithoutTraceActualBox.Text = wheelActual.ToString();
+                    this.wheelDamageActualBox.Text = wheelActual.ToString();
                 }
                 if (hasSpecialExt == 1)
                 {

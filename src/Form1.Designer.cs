@@ -200,11 +200,11 @@ namespace AutoInsurancePremium
 			this.specialCargoActualBox = new System.Windows.Forms.TextBox();
 			this.CarriedItemsAmountBox = new System.Windows.Forms.TextBox();
 			this.specialCargoNumeric = new System.Windows.Forms.NumericUpDown();
-			this.scratchWithoutTraceCoverPanel = new System.Windows.Forms.Panel();
+			this.wheelDamagePanel = new System.Windows.Forms.Panel();
 			this.udp_clddshx = new System.Windows.Forms.NumericUpDown();
-			this.scratchWithoutTraceStandardBox = new System.Windows.Forms.TextBox();
-			this.scratchWithoutTraceActualBox = new System.Windows.Forms.TextBox();
-			this.scratchWithoutTraceCheck = new System.Windows.Forms.CheckBox();
+			this.wheelDamageStandardBox = new System.Windows.Forms.TextBox();
+			this.wheelDamageActualBox = new System.Windows.Forms.TextBox();
+			this.wheelDamageCheck = new System.Windows.Forms.CheckBox();
 			this.specialVehicleExtensionCheck = new System.Windows.Forms.CheckBox();
 			this.specialVehicleExtensionPanel = new System.Windows.Forms.Panel();
 			this.specialVehicleExtensionNumeric = new System.Windows.Forms.NumericUpDown();
@@ -366,7 +366,7 @@ namespace AutoInsurancePremium
 			((System.ComponentModel.ISupportInitialize)(this.cargoLiabilityNumeric)).BeginInit();
 			this.specialCargoPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialCargoNumeric)).BeginInit();
-			this.scratchWithoutTraceCoverPanel.SuspendLayout();
+			this.wheelDamagePanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_clddshx)).BeginInit();
 			this.specialVehicleExtensionPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialVehicleExtensionNumeric)).BeginInit();
@@ -1368,8 +1368,8 @@ namespace AutoInsurancePremium
 			this.groupBox1.Controls.Add(this.CargoLiabilityPanel);
 			this.groupBox1.Controls.Add(this.CarriedItemsCheck);
 			this.groupBox1.Controls.Add(this.specialCargoPanel);
-			this.groupBox1.Controls.Add(this.scratchWithoutTraceCoverPanel);
-			this.groupBox1.Controls.Add(this.scratchWithoutTraceCheck);
+			this.groupBox1.Controls.Add(this.wheelDamagePanel);
+			this.groupBox1.Controls.Add(this.wheelDamageCheck);
 			this.groupBox1.Controls.Add(this.specialVehicleExtensionCheck);
 			this.groupBox1.Controls.Add(this.specialVehicleExtensionPanel);
 			this.groupBox1.Controls.Add(this.specialVehicleEquipmentCheck);
@@ -2430,16 +2430,16 @@ namespace AutoInsurancePremium
 			this.specialCargoNumeric.TabIndex = 11;
 			this.specialCargoNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// scratchWithoutTraceCoverPanel
+			// wheelDamagePanel
 			// 
-			this.scratchWithoutTraceCoverPanel.Controls.Add(this.udp_clddshx);
-			this.scratchWithoutTraceCoverPanel.Controls.Add(this.scratchWithoutTraceStandardBox);
-			this.scratchWithoutTraceCoverPanel.Controls.Add(this.scratchWithoutTraceActualBox);
-			this.scratchWithoutTraceCoverPanel.Location = new System.Drawing.Point(164, 376);
-			this.scratchWithoutTraceCoverPanel.Name = "scratchWithoutTracePanel";
-			this.scratchWithoutTraceCoverPanel.Size = new System.Drawing.Size(348, 24);
-			this.scratchWithoutTraceCoverPanel.TabIndex = 10;
-			this.scratchWithoutTraceCoverPanel.Visible = false;
+			this.wheelDamagePanel.Controls.Add(this.udp_clddshx);
+			this.wheelDamagePanel.Controls.Add(this.wheelDamageStandardBox);
+			this.wheelDamagePanel.Controls.Add(this.wheelDamageActualBox);
+			this.wheelDamagePanel.Location = new System.Drawing.Point(164, 376);
+			this.wheelDamagePanel.Name = "wheelDamagePanel";
+			this.wheelDamagePanel.Size = new System.Drawing.Size(348, 24);
+			this.wheelDamagePanel.TabIndex = 10;
+			this.wheelDamagePanel.Visible = false;
 			// 
 			// udp_clddshx
 			// 
@@ -2452,34 +2452,34 @@ namespace AutoInsurancePremium
 			this.udp_clddshx.TabIndex = 17;
 			this.udp_clddshx.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// scratchWithoutTraceStandardBox
+			// wheelDamageStandardBox
 			// 
-			this.scratchWithoutTraceStandardBox.BackColor = System.Drawing.SystemColors.Info;
-			this.scratchWithoutTraceStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.scratchWithoutTraceStandardBox.Location = new System.Drawing.Point(200, 0);
-			this.scratchWithoutTraceStandardBox.Name = "scratchWithoutTraceStandardBox";
-			this.scratchWithoutTraceStandardBox.ReadOnly = true;
-			this.scratchWithoutTraceStandardBox.Size = new System.Drawing.Size(64, 21);
-			this.scratchWithoutTraceStandardBox.TabIndex = 16;
+			this.wheelDamageStandardBox.BackColor = System.Drawing.SystemColors.Info;
+			this.wheelDamageStandardBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.wheelDamageStandardBox.Location = new System.Drawing.Point(200, 0);
+			this.wheelDamageStandardBox.Name = "wheelDamageStandardBox";
+			this.wheelDamageStandardBox.ReadOnly = true;
+			this.wheelDamageStandardBox.Size = new System.Drawing.Size(64, 21);
+			this.wheelDamageStandardBox.TabIndex = 16;
 			// 
-			// scratchWithoutTraceActualBox
+			// wheelDamageActualBox
 			// 
-			this.scratchWithoutTraceActualBox.BackColor = System.Drawing.SystemColors.Info;
-			this.scratchWithoutTraceActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.scratchWithoutTraceActualBox.Location = new System.Drawing.Point(268, 0);
-			this.scratchWithoutTraceActualBox.Name = "scratchWithoutTraceActualBox";
-			this.scratchWithoutTraceActualBox.ReadOnly = true;
-			this.scratchWithoutTraceActualBox.Size = new System.Drawing.Size(64, 21);
-			this.scratchWithoutTraceActualBox.TabIndex = 14;
+			this.wheelDamageActualBox.BackColor = System.Drawing.SystemColors.Info;
+			this.wheelDamageActualBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.wheelDamageActualBox.Location = new System.Drawing.Point(268, 0);
+			this.wheelDamageActualBox.Name = "wheelDamageActualBox";
+			this.wheelDamageActualBox.ReadOnly = true;
+			this.wheelDamageActualBox.Size = new System.Drawing.Size(64, 21);
+			this.wheelDamageActualBox.TabIndex = 14;
 			// 
-			// scratchWithoutTraceCheck
+			// wheelDamageCheck
 			// 
-			this.scratchWithoutTraceCheck.Location = new System.Drawing.Point(8, 376);
-			this.scratchWithoutTraceCheck.Name = "scratchWithoutTraceCheck";
-			this.scratchWithoutTraceCheck.Size = new System.Drawing.Size(119, 24);
-			this.scratchWithoutTraceCheck.TabIndex = 12;
-			this.scratchWithoutTraceCheck.Text = "车轮单独损坏险";
-			this.scratchWithoutTraceCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
+			this.wheelDamageCheck.Location = new System.Drawing.Point(8, 376);
+			this.wheelDamageCheck.Name = "wheelDamageCheck";
+			this.wheelDamageCheck.Size = new System.Drawing.Size(119, 24);
+			this.wheelDamageCheck.TabIndex = 12;
+			this.wheelDamageCheck.Text = "车轮单独损坏险";
+			this.wheelDamageCheck.CheckedChanged += new System.EventHandler(this.chk_xz_CheckedChanged);
 			// 
 			// specialVehicleExtensionCheck
 			// 
@@ -3846,8 +3846,8 @@ namespace AutoInsurancePremium
 			this.specialCargoPanel.ResumeLayout(false);
 			this.specialCargoPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.specialCargoNumeric)).EndInit();
-			this.scratchWithoutTraceCoverPanel.ResumeLayout(false);
-			this.scratchWithoutTraceCoverPanel.PerformLayout();
+			this.wheelDamagePanel.ResumeLayout(false);
+			this.wheelDamagePanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udp_clddshx)).EndInit();
 			this.specialVehicleExtensionPanel.ResumeLayout(false);
 			this.specialVehicleExtensionPanel.PerformLayout();
@@ -4107,11 +4107,11 @@ namespace AutoInsurancePremium
 		private System.Windows.Forms.TextBox specialCargoActualBox;
 		private System.Windows.Forms.TextBox CarriedItemsAmountBox;
 		private System.Windows.Forms.NumericUpDown specialCargoNumeric;
-		private System.Windows.Forms.Panel scratchWithoutTraceCoverPanel;
+		private System.Windows.Forms.Panel wheelDamagePanel;
 		private System.Windows.Forms.NumericUpDown udp_clddshx;
-		private System.Windows.Forms.TextBox scratchWithoutTraceStandardBox;
-		private System.Windows.Forms.TextBox scratchWithoutTraceActualBox;
-		private System.Windows.Forms.CheckBox scratchWithoutTraceCheck;
+		private System.Windows.Forms.TextBox wheelDamageStandardBox;
+		private System.Windows.Forms.TextBox wheelDamageActualBox;
+		private System.Windows.Forms.CheckBox wheelDamageCheck;
 		private System.Windows.Forms.CheckBox specialVehicleExtensionCheck;
 		private System.Windows.Forms.Panel specialVehicleExtensionPanel;
 		private System.Windows.Forms.NumericUpDown specialVehicleExtensionNumeric;

@@ -67,7 +67,7 @@ namespace AutoInsurancePremium
         {
             if (NewVehiclePriceBox.Text.Trim() != "")
             {
-                // The insured value for theft starts as the new price and is not depreciated here.
+                // The insured value for vehicle damage is the new price and is not depreciated here.
                 vehicleDamageCoefficientBox.Text = NewVehiclePriceBox.Text.Trim();
                 compute_zj();
             }
