@@ -47,9 +47,8 @@ namespace AutoInsurancePremium
 					fs.Write(head,0,20);
 				}
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				string a=e.ToString();
 			}
 		}
 
@@ -93,9 +92,8 @@ namespace AutoInsurancePremium
 				}
 				conn.Close();
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				string a=e.ToString();
 				ok=false;
 			}
 			finally
@@ -135,9 +133,8 @@ namespace AutoInsurancePremium
 						return mo["SerialNumber"].ToString().Trim();
 				}
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				string a=e.ToString();
 			}
 			return "";
 		}

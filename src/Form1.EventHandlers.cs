@@ -50,10 +50,8 @@ namespace AutoInsurancePremium
             {
                 bind_cmb_zwdw(vehicleClassBox.SelectedValue.ToString());
             }
-            catch (Exception e1)
+            catch (Exception)
             {
-                String errinfo = e1.ToString();
-
                 MessageBox.Show("读取对应的座位列表时有错误发生!", "错误");
             }
         }
@@ -849,9 +847,8 @@ namespace AutoInsurancePremium
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string errinfo = ex.ToString();
                 MessageBox.Show("查看详细过程有错误，请重新计算或者重启软件!", "错误");
             }
         }
@@ -869,9 +866,8 @@ namespace AutoInsurancePremium
                 p.StartInfo.FileName = "calc.exe";
                 p.Start();
             }
-            catch (Exception e1)
+            catch (Exception)
             {
-                string errinfo = e1.ToString();
                 MessageBox.Show("系统自带的计算器未找到，请手动打开计算器!", "错误");
             }
         }
